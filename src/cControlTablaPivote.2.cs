@@ -9,8 +9,6 @@ using System.Drawing;
 
 
 
-using Core.Consultas;
-using Core.Entidades;
 
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
@@ -23,19 +21,9 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinTabControl;
 
-using DevExpress.XtraEditors;
-using DevExpress.XtraBars;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Service;
-using DevExpress.Utils;
-using DevExpress.XtraDialogs;
 
 
-using GrapeCity.ActiveReports.Data;
 
-using CuentasxCobrar.Formularios;
-using CuentasxCobrar.Componentes;
 
 #endregion
 

@@ -8,8 +8,6 @@ using System.Collections;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Core.Clases.Utilidades;
-using Core.Clases.PostgreSQL_Helper;
 using Core.Clases.CajaDialogo;
 
 namespace AnalisisInformacion
@@ -468,28 +466,28 @@ namespace AnalisisInformacion
 
                     break;
 
-                case Dashboard.OrigenesDatos.DatosTalleresALLAS:
+                case Dashboard.OrigenesDatos.DatosTalleresGALNELIN:
 
                     dtFiltroW = new DataTable();
-                    dvTablaData = new DataView(dashboardDataSource.DatosTalleresALLAS);
+                    dvTablaData = new DataView(dashboardDataSource.DatosTalleresGALNELIN);
 
                     dtFiltroW = dvTablaData.ToTable(true, new string[] { pCampo });
 
                     break;
 
-                case Dashboard.OrigenesDatos.DatosTalleresALLAS_Cotizaciones:
+                case Dashboard.OrigenesDatos.DatosTalleresGALNELIN_Cotizaciones:
 
                     dtFiltroW = new DataTable();
-                    dvTablaData = new DataView(dashboardDataSource.DatosTalleresALLASCotizado);
+                    dvTablaData = new DataView(dashboardDataSource.DatosTalleresGALNELINCotizado);
 
                     dtFiltroW = dvTablaData.ToTable(true, new string[] { pCampo });
 
                     break;
 
-                case Dashboard.OrigenesDatos.DatosTalleresALLAS_PorDia:
+                case Dashboard.OrigenesDatos.DatosTalleresGALNELIN_PorDia:
 
                     dtFiltroW = new DataTable();
-                    dvTablaData = new DataView(dashboardDataSource.DatosTalleresALLAS_por_dia);
+                    dvTablaData = new DataView(dashboardDataSource.DatosTalleresGALNELIN_por_dia);
 
                     dtFiltroW = dvTablaData.ToTable(true, new string[] { pCampo });
 
@@ -631,27 +629,27 @@ namespace AnalisisInformacion
 
                     break;
 
-                case Dashboard.OrigenesDatos.DatosTalleresALLAS:
+                case Dashboard.OrigenesDatos.DatosTalleresGALNELIN:
 
                     dtFiltroW = new DataTable();
 
-                    dtFiltroW = (new DataView(dashboardDataSource.DatosTalleresALLAS) { RowFilter = pWhere }).ToTable(true, new string[] { CampoDesplegar });
+                    dtFiltroW = (new DataView(dashboardDataSource.DatosTalleresGALNELIN) { RowFilter = pWhere }).ToTable(true, new string[] { CampoDesplegar });
 
                     break;
 
-                case Dashboard.OrigenesDatos.DatosTalleresALLAS_Cotizaciones:
+                case Dashboard.OrigenesDatos.DatosTalleresGALNELIN_Cotizaciones:
 
                     dtFiltroW = new DataTable();
 
-                    dtFiltroW = (new DataView(dashboardDataSource.DatosTalleresALLASCotizado) { RowFilter = pWhere }).ToTable(true, new string[] { CampoDesplegar });
+                    dtFiltroW = (new DataView(dashboardDataSource.DatosTalleresGALNELINCotizado) { RowFilter = pWhere }).ToTable(true, new string[] { CampoDesplegar });
 
                     break;
 
-                case Dashboard.OrigenesDatos.DatosTalleresALLAS_PorDia:
+                case Dashboard.OrigenesDatos.DatosTalleresGALNELIN_PorDia:
 
                     dtFiltroW = new DataTable();
 
-                    dtFiltroW = (new DataView(dashboardDataSource.DatosTalleresALLAS_por_dia) { RowFilter = pWhere }).ToTable(true, new string[] { CampoDesplegar });
+                    dtFiltroW = (new DataView(dashboardDataSource.DatosTalleresGALNELIN_por_dia) { RowFilter = pWhere }).ToTable(true, new string[] { CampoDesplegar });
 
                     break;
 

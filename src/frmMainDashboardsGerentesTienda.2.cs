@@ -2,14 +2,12 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using AnalisisInformacion.Dashboards;
 using Infragistics.Win.UltraWinTabControl;
 using System.Drawing.Drawing2D;
 using System.Threading;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Documents.Excel;
-using DevExpress.XtraEditors;
 using Devart.Data.PostgreSql;
 
 namespace AnalisisInformacion
@@ -32,9 +30,9 @@ namespace AnalisisInformacion
             bgwkrTotalMesXTipoCliente_resumido.CancelAsync();
             bgwkrTotalVentasCredito.CancelAsync();
             bgwkrFacturadoVsCotizado.CancelAsync();
-            backgroundWorkerTalleresALLAS.CancelAsync();
+            backgroundWorkerTalleresGALNELIN.CancelAsync();
             bgwkrMayoreo.CancelAsync();
-            bgwkrTalleresAllasCotizaciones.CancelAsync();
+            bgwkrTalleresGalnelinCotizaciones.CancelAsync();
             bgwkDevoluciones.CancelAsync();
             bgwkrCanalesVenta.CancelAsync();
             // Every tab after the first is expected to hold a cControlTablaPivote as its first
@@ -568,7 +566,7 @@ namespace AnalisisInformacion
                         tFechaHasta = frmSeleccionarRango.vFechaHasta;
                         DefinioFechasDashboarTallerDia = true;
                         DoWorkEventArgs args = new DoWorkEventArgs(sender);
-                        bgwkTalleresAllasPorDia_DoWork(sender, args);
+                        bgwkTalleresGalnelinPorDia_DoWork(sender, args);
                     }
                 }
                 //LOS DASHBOARD QUE PASAN FECHAS A LOS SP

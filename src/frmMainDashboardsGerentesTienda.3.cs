@@ -22,7 +22,6 @@ using Infragistics.UltraChart.Resources.Appearance;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Excel;
 using Infragistics.UltraChart.Shared.Styles;
-using DevExpress.XtraEditors;
 using Devart.Data.PostgreSql;
 
 namespace AnalisisInformacion
@@ -400,7 +399,7 @@ namespace AnalisisInformacion
         /// </summary>
         private void backgroundWorkerTalleresGALNELIN_DoWork(object sender, DoWorkEventArgs e)
         {
-            if (!bgwkrFacturadoVsCotizado.CancellationPending)
+            if (!backgroundWorkerTalleresGALNELIN.CancellationPending)
             {               
                 GC.Collect();
                 String Query = "";

@@ -1,6 +1,5 @@
 using System;
 
-using AnalisisInformacion.db;
 using Devart.Data.PostgreSql;
 using System.Data;
 using System.Windows.Forms;
@@ -20,18 +19,6 @@ namespace AnalisisInformacion
 {
     public partial class frmMainDashboardsGerentesTienda : Form
     {
-        /// <summary>
-        /// The numbers are set by hand. TalleresGALNELIN (15) and Devoluciones (17) equal the
-        /// origen_datos values filtered in their dashboard queries, so renumbering them breaks that
-        /// match.
-        /// </summary>
-        public enum VerInformacion
-        {
-            Canales_Venta = 1, ResumenVentas = 2, TotalVentasPorMes = 3, Estrategia_Mercadeo =4,
-            Todo = 5, Pendiente = 6, Cuentas_por_Cobrar = 7, VentasDiarias = 8, VentasPorCliente = 9,
-            RentabilidadCanales = 10, Gerentes_tiendas = 11, Gerentes_Taller = 12, Montos_Consignacion = 13, TalleresGALNELIN = 15, Devoluciones = 17
-        }
-
         private void bgwkTalleresGalnelinPorDia_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             // DefinioFechasDashboarTallerDia must be true for any load to happen. It is cleared

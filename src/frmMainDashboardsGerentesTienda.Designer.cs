@@ -398,7 +398,7 @@ namespace AnalisisInformacion
             // 
             // ultraPanel1
             // 
-            appearance8.ImageBackground = global::AnalisisInformacion.Properties.Resources.LOGO_ALLASS;
+            appearance8.ImageBackground = global::AnalisisInformacion.Properties.Resources.LOGO_TALDARA;
             appearance8.ImageBackgroundStyle = Infragistics.Win.ImageBackgroundStyle.Stretched;
             this.ultraPanel1.Appearance = appearance8;
             this.ultraPanel1.ClientArea.Controls.Add(this.grdDevoluciones);
@@ -1318,7 +1318,7 @@ namespace AnalisisInformacion
             this.ultraPanel2.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            appearance7.ImageBackground = global::AnalisisInformacion.Properties.Resources.LOGO_ALLASS;
+            appearance7.ImageBackground = global::AnalisisInformacion.Properties.Resources.LOGO_TALDARA;
             this.ultraPanel2.Appearance = appearance7;
             // 
             // ultraPanel2.ClientArea
