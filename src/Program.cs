@@ -5,7 +5,7 @@ using Devart.Data.PostgreSql;
 
 namespace AnalisisInformacion
 {
-    static class Program
+    public static class Program
     {
         /// <summary>
         /// Abre la conexión de App.config y muestra el formulario cuyo nombre de clase es el primer

@@ -1,0 +1,366 @@
+// Stand-in for Infragistics.Win.UltraWinGrid (Infragistics NetAdvantage for Windows Forms): the UltraGrid
+// control, written from the program's calls. It wraps a WinForms DataGridView that shows band 0 of the
+// bound data (DataSet + DataMember, DataTable, DataView or any list) with a footer for the band's
+// summaries. The grid's data model (bands, columns, rows, cells, summaries, in UltraWinGrid.Modelo.cs)
+// reads and writes the bound list directly, so it works before the grid is shown and from any thread.
+// Properties that only style are kept and need do nothing more.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public enum Activation { AllowEdit, ActivateOnly, NoEdit, Disabled }
+    public enum RefreshRow { RefreshDisplay, FireInitializeRow, ReloadData }
+    public enum SummaryType { Sum, Average, Count, Minimum, Maximum, Formula, Custom }
+    public enum RowSelectorNumberStyle { None, RowIndex, VisibleIndex, ListIndex }
+    public enum ViewStyle { SingleBand, MultiBand }
+    public enum ViewStyleBand { Vertical, Horizontal, OutlookGroupBy }
+    [Flags] public enum SummaryDisplayAreas { Default = 0, None = 1, Top = 2, TopFixed = 4, Bottom = 8, BottomFixed = 16, GroupByRowsFooter = 32, InGroupByRows = 64 }
+    public enum HeaderClickAction { Default, Select, SortSingle, SortMulti, ExternalSortSingle, ExternalSortMulti }
+    public enum ShowBandLabels { Default, All, None, AllExceptFirst }
+    public enum ColumnStyle { Default, Edit, Button, EditButton, CheckBox, DropDown, DropDownList, Date, Integer, Double, Currency }
+    public enum RowLayoutStyle { None, ColumnLayout, GroupLayout }
+    public enum RowLayoutColumnInfoContext { Column, Group }
+    public enum CellClickAction { Default, Edit, RowSelect, CellSelect, EditAndSelectText }
+    public enum AllowAddNew { Default, No, Yes, TemplateOnBottom, TemplateOnTop, FixedAddRowOnTop, FixedAddRowOnBottom }
+    public enum Nullable { Automatic, Null, EmptyString, Nothing, Disallow }
+    public enum CellDisplayStyle { Default, FormattedText, PlainText, FullEditorDisplay }
+    public enum UltraComboStyle { DropDown, DropDownList }
+    public enum SortIndicator { Default, None, Ascending, Descending, Disabled }
+    public enum AutoFitStyle { None, ResizeAllColumns, ExtendLastColumn }
+    public enum PerformAutoSizeType { None, VisibleRows, AllRowsInBand }
+
+    public delegate void CellEventHandler(object sender, CellEventArgs e);
+    public delegate void ClickCellEventHandler(object sender, ClickCellEventArgs e);
+    public delegate void DoubleClickCellEventHandler(object sender, DoubleClickCellEventArgs e);
+    public delegate void InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e);
+    public delegate void InitializeRowEventHandler(object sender, InitializeRowEventArgs e);
+    public delegate void SummaryValueChangedEventHandler(object sender, SummaryValueChangedEventArgs e);
+
+    public class CellEventArgs : EventArgs
+    {
+        public CellEventArgs(UltraGridCell pCell) { Cell = pCell; }
+        public UltraGridCell Cell { get; }
+    }
+    public class ClickCellEventArgs : CellEventArgs { public ClickCellEventArgs(UltraGridCell pCell) : base(pCell) { } }
+    public class DoubleClickCellEventArgs : CellEventArgs { public DoubleClickCellEventArgs(UltraGridCell pCell) : base(pCell) { } }
+    public class InitializeLayoutEventArgs : EventArgs
+    {
+        public InitializeLayoutEventArgs(UltraGridLayout pLayout) { Layout = pLayout; }
+        public UltraGridLayout Layout { get; }
+    }
+    public class InitializeRowEventArgs : EventArgs
+    {
+        public InitializeRowEventArgs(UltraGridRow pRow, bool pReInitialize) { Row = pRow; ReInitialize = pReInitialize; }
+        public UltraGridRow Row { get; }
+        public bool ReInitialize { get; }
+    }
+    public class SummaryValueChangedEventArgs : EventArgs
+    {
+        public SummaryValueChangedEventArgs(SummaryValue pValue) { SummaryValue = pValue; }
+        public SummaryValue SummaryValue { get; }
+    }
+
+    /// <summary>Switch for the grid's own events (the program turns them off while it fills cells).</summary>
+    public class GridEventManager
+    {
+        public bool AllEventsEnabled { get; set; } = true;
+    }
+
+    /// <summary>The grid: a DataGridView for band 0, a caption (Text) on top and the summaries footer below.</summary>
+    public class UltraGrid : Control, ISupportInitialize
+    {
+        private readonly DataGridView vista = new DataGridView();
+        private readonly Label titulo = new Label();
+        private readonly Pie pie;
+        private object dataSource;
+        private string dataMember = "";
+        private bool inicializando, pendienteEnlace, pendienteVista, piePendiente, fijandoValor;
+        private IBindingList listaNotificada;
+        private readonly Dictionary<object, UltraGridRow> filas = new Dictionary<object, UltraGridRow>();
+        internal IList Lista;
+
+        public UltraGrid()
+        {
+            DisplayLayout = new UltraGridLayout(this);
+            pie = new Pie(this);
+            vista.Dock = DockStyle.Fill;
+            vista.AutoGenerateColumns = false;
+            vista.AllowUserToAddRows = false;
+            vista.AllowUserToDeleteRows = false;
+            vista.BackgroundColor = SystemColors.Window;
+            vista.RowHeadersWidth = 48;
+            titulo.Dock = DockStyle.Top;
+            titulo.Height = 20;
+            titulo.TextAlign = ContentAlignment.MiddleCenter;
+            titulo.BackColor = SystemColors.ActiveCaption;
+            titulo.ForeColor = SystemColors.ActiveCaptionText;
+            Controls.Add(vista);
+            Controls.Add(pie);
+            Controls.Add(titulo);
+            vista.CellContentClick += (s, e) => { var c = CeldaVista(e.RowIndex, e.ColumnIndex); if (c != null && c.Column.Style == ColumnStyle.Button) if (Activos) ClickCellButton?.Invoke(this, new CellEventArgs(c)); };
+            vista.CellClick += (s, e) => { var c = CeldaVista(e.RowIndex, e.ColumnIndex); if (c != null && Activos) ClickCell?.Invoke(this, new ClickCellEventArgs(c)); };
+            vista.CellDoubleClick += (s, e) => { var c = CeldaVista(e.RowIndex, e.ColumnIndex); if (c != null && Activos) DoubleClickCell?.Invoke(this, new DoubleClickCellEventArgs(c)); };
+            vista.CellValueChanged += (s, e) => { var c = fijandoValor ? null : CeldaVista(e.RowIndex, e.ColumnIndex); if (c != null && Activos) AfterCellUpdate?.Invoke(this, new CellEventArgs(c)); pie.Invalidate(); };
+            vista.CellBeginEdit += (s, e) => { var c = CeldaVista(e.RowIndex, e.ColumnIndex); if (c != null && !c.Editable) e.Cancel = true; };
+            vista.DataError += (s, e) => { e.ThrowException = false; };
+            vista.CellFormatting += Vista_CellFormatting;
+            vista.CellPainting += Vista_CellPainting;
+            vista.RowPostPaint += Vista_RowPostPaint;
+            vista.Scroll += (s, e) => pie.Invalidate();
+            vista.ColumnWidthChanged += (s, e) => pie.Invalidate();
+            vista.ColumnDisplayIndexChanged += (s, e) => pie.Invalidate();
+        }
+
+        public object DataSource { get => dataSource; set { dataSource = value; Reenlazar(); } }
+        public string DataMember { get => dataMember; set { dataMember = value ?? ""; Reenlazar(); } }
+        public UltraGridLayout DisplayLayout { get; }
+        public GridEventManager EventManager { get; } = new GridEventManager();
+        public DefaultableBoolean UseFlatMode { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
+
+        /// <summary>The rows of band 0, read live from the bound list.</summary>
+        public RowsCollection Rows { get { Asegurar(); return new RowsCollection(this, DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null, Lista, null); } }
+
+        public event InitializeLayoutEventHandler InitializeLayout;
+        public event InitializeRowEventHandler InitializeRow;
+        public event CellEventHandler ClickCellButton;
+        public event CellEventHandler AfterCellUpdate;
+        public event ClickCellEventHandler ClickCell;
+        public event DoubleClickCellEventHandler DoubleClickCell;
+        public event SummaryValueChangedEventHandler SummaryValueChanged;
+
+        public void BeginInit() { inicializando = true; }
+        public void EndInit() { inicializando = false; if (pendienteEnlace) Enlazar(); }
+
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); MarcarVista(); }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); ActualizarVista(); }
+
+        private void Reenlazar() { if (inicializando) pendienteEnlace = true; else Enlazar(); }
+
+        internal void Asegurar() { if (pendienteEnlace && !inicializando) Enlazar(); }
+
+        /// <summary>Resolves DataSource/DataMember to a list, builds the bands from it and raises InitializeLayout.</summary>
+        private void Enlazar()
+        {
+            pendienteEnlace = false;
+            if (listaNotificada != null) listaNotificada.ListChanged -= Lista_ListChanged;
+            listaNotificada = null;
+            lock (filas) filas.Clear();
+            Lista = null;
+            string miembro = dataMember;
+            if (dataSource is DataSet ds && miembro == "" && ds.Tables.Count > 0) miembro = ds.Tables[0].TableName;
+            if (dataSource != null)
+            {
+                try { Lista = ListBindingHelper.GetList(dataSource, miembro) as IList; }
+                catch (ArgumentException) { Lista = null; }
+            }
+            string clave = miembro.Contains(".") ? miembro.Substring(miembro.LastIndexOf('.') + 1) : miembro;
+            if (clave == "" && Lista is DataView dv && dv.Table != null) clave = dv.Table.TableName;
+            DisplayLayout.ConstruirBandas(Lista, clave);
+            listaNotificada = Lista as IBindingList;
+            if (listaNotificada != null) listaNotificada.ListChanged += Lista_ListChanged;
+            if (Activos) InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
+            DispararInitializeRow(false);
+            MarcarVista();
+        }
+
+        private void Lista_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
+                || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
+            {
+                DisplayLayout.RehacerColumnas(Lista);
+                MarcarVista();
+            }
+            else if (!piePendiente && pie.IsHandleCreated)
+            {
+                piePendiente = true;
+                pie.BeginInvoke((MethodInvoker)(() => { piePendiente = false; pie.Invalidate(); }));
+            }
+        }
+
+        internal void DispararInitializeRow(bool pReinicio)
+        {
+            if (InitializeRow == null || !EventManager.AllEventsEnabled) return;
+            foreach (UltraGridRow fila in Rows) InitializeRow(this, new InitializeRowEventArgs(fila, pReinicio));
+        }
+
+        private bool Activos => EventManager.AllEventsEnabled;
+
+        internal void DespuesDeFijarCelda(UltraGridCell pCelda) { if (Activos) AfterCellUpdate?.Invoke(this, new CellEventArgs(pCelda)); }
+        internal void CambioDeSumario(SummaryValue pValor) { if (Activos) SummaryValueChanged?.Invoke(this, new SummaryValueChangedEventArgs(pValor)); }
+        internal bool FijandoValor { get => fijandoValor; set => fijandoValor = value; }
+
+        /// <summary>The row object for a list item: one per item, so row and cell settings stay with it.</summary>
+        internal UltraGridRow Fila(object pItem, UltraGridBand pBanda, UltraGridRow pPadre, int pIndice)
+        {
+            object clave = pItem is DataRowView drv ? drv.Row : pItem;
+            lock (filas)
+            {
+                if (!filas.TryGetValue(clave, out var fila) || fila.Band != pBanda)
+                    filas[clave] = fila = new UltraGridRow(this, pBanda, pPadre);
+                fila.ListObject = pItem;
+                fila.Index = pIndice;
+                return fila;
+            }
+        }
+
+        /// <summary>Asks for the display to be brought up to date on the grid's own thread.</summary>
+        internal void MarcarVista()
+        {
+            if (pendienteVista) return;
+            pendienteVista = true;
+            if (IsHandleCreated) BeginInvoke((MethodInvoker)ActualizarVista);
+        }
+
+        private void ActualizarVista()
+        {
+            pendienteVista = false;
+            Asegurar();
+            var layout = DisplayLayout;
+            titulo.Text = Text;
+            titulo.Visible = !string.IsNullOrEmpty(Text) && layout.CaptionVisible != DefaultableBoolean.False;
+            UltraGridBand banda = layout.Bands.Count > 0 ? layout.Bands[0] : null;
+            var columnas = banda == null ? new List<UltraGridColumn>() : new List<UltraGridColumn>(banda.Columns.Lista);
+            bool igual = vista.Columns.Count == columnas.Count && vista.DataSource == Lista;
+            for (int i = 0; igual && i < columnas.Count; i++)
+                igual = vista.Columns[i].Name == columnas[i].Key && (vista.Columns[i] is DataGridViewButtonColumn) == (columnas[i].Style == ColumnStyle.Button);
+            if (!igual)
+            {
+                vista.DataSource = null;
+                vista.Columns.Clear();
+                foreach (var c in columnas)
+                {
+                    DataGridViewColumn dc = c.Style == ColumnStyle.Button ? new DataGridViewButtonColumn()
+                        : c.DataType == typeof(bool) ? new DataGridViewCheckBoxColumn()
+                        : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                    dc.Name = c.Key;
+                    dc.DataPropertyName = c.Key;
+                    dc.SortMode = DataGridViewColumnSortMode.Automatic;
+                    vista.Columns.Add(dc);
+                }
+                vista.DataSource = Lista;
+            }
+            var ov = layout.Override;
+            vista.RowHeadersVisible = ov.RowSelectors != DefaultableBoolean.False;
+            vista.SelectionMode = ov.CellClickAction == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
+            vista.AutoSizeColumnsMode = layout.AutoFitStyle == AutoFitStyle.ResizeAllColumns ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            var orden = new List<UltraGridColumn>(columnas);
+            orden.Sort((a, b) => a.Header.VisiblePosition != b.Header.VisiblePosition ? a.Header.VisiblePosition.CompareTo(b.Header.VisiblePosition) : a.Index.CompareTo(b.Index));
+            for (int i = 0; i < orden.Count; i++)
+            {
+                var c = orden[i];
+                var dc = vista.Columns[c.Key];
+                dc.DisplayIndex = i;
+                dc.HeaderText = c.Header.Caption;
+                dc.Visible = !c.Hidden;
+                dc.ReadOnly = !c.Editable || ov.AllowUpdate == DefaultableBoolean.False;
+                dc.DefaultCellStyle.Format = c.Format ?? "";
+                dc.DefaultCellStyle.NullValue = c.NullText ?? (dc is DataGridViewTextBoxColumn ? "" : dc.DefaultCellStyle.NullValue);
+                dc.DefaultCellStyle.Alignment = Alineacion(c.CellAppearance.TextHAlign, c.DataType);
+                int ancho = c.Width > 0 ? c.Width : c.RowLayoutColumnInfo.PreferredCellSize.Width;
+                if (ancho > 0 && vista.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.None) dc.Width = ancho;
+                if (c.AutoAjustar && !c.Hidden) { vista.AutoResizeColumn(dc.Index, DataGridViewAutoSizeColumnMode.AllCells); c.AutoAjustar = false; }
+            }
+            pie.Visible = banda != null && banda.Summaries.Count > 0;
+            pie.Invalidate();
+            vista.Invalidate();
+        }
+
+        private static DataGridViewContentAlignment Alineacion(HAlign pAlineacion, Type pTipo)
+        {
+            switch (pAlineacion)
+            {
+                case HAlign.Right: return DataGridViewContentAlignment.MiddleRight;
+                case HAlign.Center: return DataGridViewContentAlignment.MiddleCenter;
+                case HAlign.Left: return DataGridViewContentAlignment.MiddleLeft;
+            }
+            return pTipo != null && pTipo != typeof(string) && pTipo.IsPrimitive || pTipo == typeof(decimal)
+                ? DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft;
+        }
+
+        /// <summary>The model cell behind a cell of the DataGridView (band 0), or null for headers.</summary>
+        private UltraGridCell CeldaVista(int pFila, int pColumna)
+        {
+            if (pFila < 0 || pColumna < 0 || pFila >= vista.Rows.Count || DisplayLayout.Bands.Count == 0) return null;
+            object item = vista.Rows[pFila].DataBoundItem;
+            var columna = DisplayLayout.Bands[0].Columns.Buscar(vista.Columns[pColumna].Name);
+            if (item == null || columna == null) return null;
+            return Fila(item, DisplayLayout.Bands[0], null, pFila).Cells[columna];
+        }
+
+        private void Vista_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            var celda = CeldaVista(e.RowIndex, e.ColumnIndex);
+            if (celda == null) return;
+            if (celda.Column.Style == ColumnStyle.Button && (e.Value == null || e.Value == DBNull.Value || e.Value as string == "")) { e.Value = "..."; e.FormattingApplied = true; }
+            foreach (var a in new[] { celda.Column.CellAppearance, celda.Row.AppearanceSiExiste, celda.AppearanceSiExiste })
+            {
+                if (a == null) continue;
+                if (!a.BackColor.IsEmpty) e.CellStyle.BackColor = a.BackColor;
+                if (!a.ForeColor.IsEmpty) e.CellStyle.ForeColor = a.ForeColor;
+            }
+            if (celda.Row.Activation == Activation.Disabled) e.CellStyle.ForeColor = SystemColors.GrayText;
+        }
+
+        /// <summary>Draws the image of a cell's (or its column's) appearance over the painted cell.</summary>
+        private void Vista_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            var celda = CeldaVista(e.RowIndex, e.ColumnIndex);
+            var a = celda?.AppearanceSiExiste?.Image != null ? celda.AppearanceSiExiste
+                : celda?.Column.Style == ColumnStyle.Button && celda.Column.CellButtonAppearance.Image != null ? celda.Column.CellButtonAppearance
+                : celda?.Column.CellAppearance.Image != null ? celda.Column.CellAppearance : null;
+            if (!(a?.Image is Image imagen)) return;
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
+            var r = e.CellBounds;
+            int lado = Math.Min(Math.Min(imagen.Width, imagen.Height), r.Height - 4);
+            int x = a.ImageHAlign == HAlign.Center ? r.X + (r.Width - lado) / 2 : a.ImageHAlign == HAlign.Right ? r.Right - lado - 2 : r.X + 2;
+            e.Graphics.DrawImage(imagen, new Rectangle(x, r.Y + (r.Height - lado) / 2, lado, lado));
+            e.Handled = true;
+        }
+
+        private void Vista_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
+        {
+            if (DisplayLayout.Override.RowSelectorNumberStyle == RowSelectorNumberStyle.None || !vista.RowHeadersVisible) return;
+            var r = new Rectangle(e.RowBounds.X, e.RowBounds.Y, vista.RowHeadersWidth - 4, e.RowBounds.Height);
+            TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(CultureInfo.CurrentCulture), vista.Font, r, vista.RowHeadersDefaultCellStyle.ForeColor,
+                TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+        }
+
+        /// <summary>The footer: each summary of band 0 drawn under its column.</summary>
+        private class Pie : Panel
+        {
+            private readonly UltraGrid grid;
+            private readonly Dictionary<SummarySettings, object> anteriores = new Dictionary<SummarySettings, object>();
+            public Pie(UltraGrid pGrid) { grid = pGrid; Dock = DockStyle.Bottom; Height = 22; Visible = false; DoubleBuffered = true; BackColor = SystemColors.Control; }
+
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                base.OnPaint(e);
+                var bandas = grid.DisplayLayout.Bands;
+                if (bandas.Count == 0) return;
+                var filas = grid.Rows;
+                int libre = grid.vista.RowHeadersVisible ? grid.vista.RowHeadersWidth : 0;
+                foreach (SummarySettings s in bandas[0].Summaries)
+                {
+                    var valor = filas.SummaryValues[s];
+                    object v = valor.Value;
+                    if (!anteriores.TryGetValue(s, out var previo) || !Equals(previo, v)) { anteriores[s] = v; grid.CambioDeSumario(valor); }
+                    Rectangle r = new Rectangle(libre, 0, 120, Height);
+                    var dc = s.SourceColumn == null ? null : grid.vista.Columns[s.SourceColumn.Key];
+                    if (dc != null && dc.Visible) { r = grid.vista.GetColumnDisplayRectangle(dc.Index, true); r = new Rectangle(r.X, 0, r.Width, Height); if (r.Width == 0) continue; }
+                    libre = Math.Max(libre, r.Right);
+                    var flags = TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | (s.Appearance.TextHAlign == HAlign.Left ? TextFormatFlags.Left : TextFormatFlags.Right);
+                    TextRenderer.DrawText(e.Graphics, valor.SummaryText, Font, r, ForeColor, flags);
+                }
+            }
+        }
+    }
+}
