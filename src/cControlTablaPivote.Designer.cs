@@ -388,9 +388,12 @@ namespace AnalisisInformacion
             // 
             // ultraGrid1
             // 
-            this.ultraGrid1.Location = new System.Drawing.Point(3, 60);
+            this.ultraGrid1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+                        | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.ultraGrid1.Location = new System.Drawing.Point(0, 58);
             this.ultraGrid1.Name = "ultraGrid1";
-            this.ultraGrid1.Size = new System.Drawing.Size(10, 10);
+            this.ultraGrid1.Size = new System.Drawing.Size(848, 322);
             this.ultraGrid1.TabIndex = 12;
             this.ultraGrid1.Text = "Tabla Resumen";
             // 
@@ -424,22 +427,22 @@ namespace AnalisisInformacion
             this.cmbMoneda.Items.AddRange(new Infragistics.Win.ValueListItem[] {
             valueListItem13,
             valueListItem14});
-            this.cmbMoneda.Location = new System.Drawing.Point(606, 8);
+            this.cmbMoneda.Location = new System.Drawing.Point(557, 8);
             this.cmbMoneda.Name = "cmbMoneda";
-            this.cmbMoneda.Size = new System.Drawing.Size(65, 21);
+            this.cmbMoneda.Size = new System.Drawing.Size(50, 21);
             this.cmbMoneda.TabIndex = 7;
             // 
             // ultraLabel1
             // 
-            this.ultraLabel1.Location = new System.Drawing.Point(556, 12);
+            this.ultraLabel1.Location = new System.Drawing.Point(510, 12);
             this.ultraLabel1.Name = "ultraLabel1";
-            this.ultraLabel1.Size = new System.Drawing.Size(48, 17);
+            this.ultraLabel1.Size = new System.Drawing.Size(45, 17);
             this.ultraLabel1.TabIndex = 6;
             this.ultraLabel1.Text = "Moneda";
             // 
             // txtCambio
             // 
-            this.txtCambio.Location = new System.Drawing.Point(676, 8);
+            this.txtCambio.Location = new System.Drawing.Point(611, 8);
             this.txtCambio.MinValue = new decimal(new int[] {
             0,
             0,
@@ -447,7 +450,7 @@ namespace AnalisisInformacion
             0});
             this.txtCambio.Name = "txtCambio";
             this.txtCambio.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Decimal;
-            this.txtCambio.Size = new System.Drawing.Size(70, 21);
+            this.txtCambio.Size = new System.Drawing.Size(60, 21);
             this.txtCambio.TabIndex = 8;
             this.toolTip1.SetToolTip(this.txtCambio, "Tipo de cambio para mostrar los montos en dólares");
             this.txtCambio.Value = new decimal(new int[] {
@@ -460,7 +463,7 @@ namespace AnalisisInformacion
             // 
             appearance10.Image = global::AnalisisInformacion.Properties.Resources.lightning;
             this.Regenerar.Appearance = appearance10;
-            this.Regenerar.Location = new System.Drawing.Point(750, 7);
+            this.Regenerar.Location = new System.Drawing.Point(675, 7);
             this.Regenerar.Name = "Regenerar";
             this.Regenerar.Size = new System.Drawing.Size(26, 23);
             this.Regenerar.TabIndex = 9;
@@ -567,17 +570,17 @@ namespace AnalisisInformacion
             valueListItem15,
             valueListItem16,
             valueListItem17});
-            this.ultraComboEditor2.Location = new System.Drawing.Point(86, 8);
+            this.ultraComboEditor2.Location = new System.Drawing.Point(80, 8);
             this.ultraComboEditor2.Name = "ultraComboEditor2";
             this.ultraComboEditor2.NullText = "Predeterminado";
-            this.ultraComboEditor2.Size = new System.Drawing.Size(114, 21);
+            this.ultraComboEditor2.Size = new System.Drawing.Size(110, 21);
             this.ultraComboEditor2.TabIndex = 1;
             // 
             // ultraLabel2
             // 
             this.ultraLabel2.Location = new System.Drawing.Point(3, 12);
             this.ultraLabel2.Name = "ultraLabel2";
-            this.ultraLabel2.Size = new System.Drawing.Size(80, 13);
+            this.ultraLabel2.Size = new System.Drawing.Size(75, 13);
             this.ultraLabel2.TabIndex = 0;
             this.ultraLabel2.Text = "Ordenamiento";
             // 
@@ -585,30 +588,30 @@ namespace AnalisisInformacion
             // 
             appearance13.Image = global::AnalisisInformacion.Properties.Resources.lightning;
             this.cmdRegenerar.Appearance = appearance13;
-            this.cmdRegenerar.Location = new System.Drawing.Point(316, 5);
+            this.cmdRegenerar.Location = new System.Drawing.Point(290, 5);
             this.cmdRegenerar.Name = "cmdRegenerar";
-            this.cmdRegenerar.Size = new System.Drawing.Size(110, 27);
+            this.cmdRegenerar.Size = new System.Drawing.Size(100, 27);
             this.cmdRegenerar.TabIndex = 4;
             this.cmdRegenerar.Text = "Regenerar";
             this.cmdRegenerar.Click += new System.EventHandler(this.ultraButton2_Click);
             // 
             // ultraNumericEditor1
             // 
-            this.ultraNumericEditor1.Location = new System.Drawing.Point(240, 8);
+            this.ultraNumericEditor1.Location = new System.Drawing.Point(224, 8);
             this.ultraNumericEditor1.MinValue = 0;
             this.ultraNumericEditor1.Name = "ultraNumericEditor1";
             this.ultraNumericEditor1.Nullable = true;
             this.ultraNumericEditor1.NullText = "(Todos)";
-            this.ultraNumericEditor1.Size = new System.Drawing.Size(70, 21);
+            this.ultraNumericEditor1.Size = new System.Drawing.Size(60, 21);
             this.ultraNumericEditor1.TabIndex = 3;
             this.ultraNumericEditor1.Value = null;
             this.ultraNumericEditor1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ultraNumericEditor1_KeyDown);
             // 
             // ultraLabel3
             // 
-            this.ultraLabel3.Location = new System.Drawing.Point(206, 12);
+            this.ultraLabel3.Location = new System.Drawing.Point(196, 12);
             this.ultraLabel3.Name = "ultraLabel3";
-            this.ultraLabel3.Size = new System.Drawing.Size(30, 17);
+            this.ultraLabel3.Size = new System.Drawing.Size(26, 17);
             this.ultraLabel3.TabIndex = 2;
             this.ultraLabel3.Text = "Top";
             // 
@@ -676,9 +679,9 @@ namespace AnalisisInformacion
             // 
             appearance14.Image = global::AnalisisInformacion.Properties.Resources.page_excel;
             this.cmdExportarXLS.Appearance = appearance14;
-            this.cmdExportarXLS.Location = new System.Drawing.Point(430, 5);
+            this.cmdExportarXLS.Location = new System.Drawing.Point(394, 5);
             this.cmdExportarXLS.Name = "cmdExportarXLS";
-            this.cmdExportarXLS.Size = new System.Drawing.Size(120, 28);
+            this.cmdExportarXLS.Size = new System.Drawing.Size(110, 28);
             this.cmdExportarXLS.TabIndex = 5;
             this.cmdExportarXLS.Text = "Exportar a Excel";
             this.cmdExportarXLS.Click += new System.EventHandler(this.cmdExportarXLS_Click);
@@ -747,9 +750,9 @@ namespace AnalisisInformacion
             this.Grafico.Size = new System.Drawing.Size(842, 214);
             this.Grafico.TabIndex = 2;
             this.Grafico.ChartDataClicked += new Infragistics.UltraChart.Shared.Events.ChartDataClickedEventHandler(this.Grafico_ChartDataClicked);
-            this.Grafico.DrilledDown += this.Grafico_DrilledDown;
-            this.Grafico.DataItemOver += this.Grafico_DataItemOver;
-            this.Grafico.DataItemOut += this.Grafico_DataItemOut;
+            this.Grafico.DrilledDown += new Infragistics.UltraChart.Shared.Events.ChartDrilledDownEventHandler(this.Grafico_DrilledDown);
+            this.Grafico.DataItemOver += new Infragistics.UltraChart.Shared.Events.DataItemOverEventHandler(this.Grafico_DataItemOver);
+            this.Grafico.DataItemOut += new Infragistics.UltraChart.Shared.Events.DataItemOutEventHandler(this.Grafico_DataItemOut);
             // 
             // cControlTablaPivote
             // 

@@ -52,7 +52,6 @@ namespace AnalisisInformacion
             // cmdAceptar
             // 
             appearanceAceptar.Image = global::AnalisisInformacion.Properties.Resources.accept;
-            this.cmdAceptar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.cmdAceptar.Appearance = appearanceAceptar;
             this.cmdAceptar.Location = new System.Drawing.Point(106, 7);
             this.cmdAceptar.Name = "cmdAceptar";
@@ -64,7 +63,6 @@ namespace AnalisisInformacion
             // cmdCancelar
             // 
             appearanceCancelar.Image = global::AnalisisInformacion.Properties.Resources.cancel;
-            this.cmdCancelar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.cmdCancelar.Appearance = appearanceCancelar;
             this.cmdCancelar.Location = new System.Drawing.Point(206, 7);
             this.cmdCancelar.Name = "cmdCancelar";

@@ -68,7 +68,7 @@ namespace AnalisisInformacion
                 foreach (DataRow fila in valores.Rows)
                 {
                     string valor = fila[0].ToString();
-                    UltraTreeNode nodo = ultraTree1.Nodes.Add(null, valor);
+                    UltraTreeNode nodo = ultraTree1.Nodes.Add(null, valor == "" ? "(Vacío)" : valor);
                     nodo.Tag = valor;
                     nodo.CheckedState = CheckState.Checked;
                 }
