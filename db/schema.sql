@@ -247,3 +247,51 @@ CREATE TABLE analisis_informacion.estadisticas_ventas_programa_fidelidad_experto
     clasificacion_7 text NOT NULL DEFAULT '', numerofactura text NOT NULL DEFAULT '', cuentacredito text NOT NULL DEFAULT '',
     nombre_cliente_credito text NOT NULL DEFAULT '', tipo_clasificacion_categoria_taller text NOT NULL DEFAULT ''
 );
+
+-- ---------------------------------------------------------------- payroll (daily management analysis: salespeople's names)
+
+CREATE SCHEMA IF NOT EXISTS planilla;
+
+CREATE TABLE planilla.empleados (
+    codigoempleado text PRIMARY KEY,
+    primernombre   text NOT NULL DEFAULT '',
+    primerapellido text NOT NULL DEFAULT '',
+    sucursal       text NOT NULL DEFAULT '',
+    inhabilitado   boolean NOT NULL DEFAULT false
+);
+
+-- ---------------------------------------------------------------- expert-client and credit-account monitors
+
+CREATE SCHEMA IF NOT EXISTS lealtad;
+
+-- A numeric, 0 for NULL (the monitors' monthly sums of no rows); not STRICT, so NULL comes in.
+CREATE FUNCTION analisis_informacion.cast_decimal_dbnull(numeric) RETURNS numeric
+    LANGUAGE sql IMMUTABLE AS $$ SELECT coalesce($1, 0) $$;
+
+CREATE TABLE lealtad.clasificacion_cliente_experto (
+    id_categoria integer PRIMARY KEY,
+    descripcion  text NOT NULL DEFAULT ''
+);
+
+CREATE TABLE lealtad.clientes (
+    clienteid    integer PRIMARY KEY,
+    id_categoria integer REFERENCES lealtad.clasificacion_cliente_experto,
+    nombres      text NOT NULL DEFAULT '',
+    apellido1    text NOT NULL DEFAULT ''
+);
+
+-- cuentacredito is the key: the credit monitor groups by it and reads categoria.
+CREATE TABLE public.clientescredito (
+    cuentacredito text PRIMARY KEY,
+    categoria     text NOT NULL DEFAULT ''
+);
+
+CREATE TABLE analisis_informacion.estadisticas_monitor_expertos (
+    anio integer NOT NULL, mes integer NOT NULL, grupo text NOT NULL DEFAULT '', sucursal text NOT NULL DEFAULT '',
+    clienteid integer NOT NULL, nombre_experto text NOT NULL DEFAULT '', venta numeric NOT NULL DEFAULT 0
+);
+
+CREATE TABLE analisis_informacion.estadisticas_monitor_cuentas_credito_mensual (
+    anio integer NOT NULL, mes integer NOT NULL, grupo text NOT NULL DEFAULT '', sucursal text NOT NULL DEFAULT '',
+    cuenta_credito text NOT NULL, nombre_cuenta text NOT NULL DEFAULT '', venta numeric NOT NULL DEFAULT 0
+);

@@ -38,6 +38,16 @@ namespace AnalisisInformacion
                     if (pArgumentos.Length > 2)
                         return new frmMainDashboardsGerentesTienda(pConnection, pArgumentos[2], wVista);
                     return new frmMainDashboardsGerentesTienda(pConnection, wVista);
+                case "frmAnalisisDiarioGerencia":
+                    return new Analisis_Diario_Gerencia.frmAnalisisDiarioGerencia(pConnection, pArgumentos[1]);
+                case "frmMonitorProgramarClienteExpertosTalleres":
+                    return new frmMonitorProgramarClienteExpertosTalleres(pConnection);
+                case "frmCargaDashboardRapida":
+                    return new frmCargaDashboardRapida(pConnection);
+                case "frmTablaClasificacionMonitoreoClientesExpertos":
+                    return new EstadisticasExpertos.frmTablaClasificacionMonitoreoClientesExpertos(pConnection);
+                case "frmTablaClasificacionMonitoreoCreditoMes_":
+                    return new EstadisticasExpertos.frmTablaClasificacionMonitoreoCreditoMes_(pConnection, pArgumentos[1]);
                 default:
                     throw new ArgumentException("Formulario desconocido: " + pArgumentos[0]);
             }

@@ -318,7 +318,8 @@ namespace AnalisisInformacion
           lista.Add(ultraGrid1.Rows.Count);
           lista.Add(iniciotranscurrido);
 
-          ProcesandoDashboard(lista, new EventArgs());
+          if (this.ProcesandoDashboard != null)
+            ProcesandoDashboard(lista, new EventArgs());
           ReportarProgreso(lista);
 
 
@@ -921,7 +922,8 @@ namespace AnalisisInformacion
         {
         // Errors are only reported as a message through ReportarError and are not rethrown to the
         // caller.
-        ReportarError(err.Message, new EventArgs());
+        if (this.ReportarError != null)
+          ReportarError(err.Message, new EventArgs());
         }
 
       System.GC.Collect();
@@ -935,7 +937,8 @@ namespace AnalisisInformacion
         }
       catch (System.Exception err)
         {
-        ReportarError(err.Message, new EventArgs());
+        if (this.ReportarError != null)
+          ReportarError(err.Message, new EventArgs());
         }
 
       }

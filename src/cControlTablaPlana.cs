@@ -67,7 +67,10 @@ namespace AnalisisInformacion
                 {
                     var connectingstring = psConnection.ConnectionString +
                                            $"; Pooling=true;Min Pool Size=0;Max Pool Size=100;Connection Lifetime=10;";
+                    string pPasswordData = psConnection.Password;
                     psConnection = new PgSqlConnection(psConnection.ConnectionString);
+                    psConnection.Password = pPasswordData;
+                    psConnection.Open();
                     dashboard_info_class = new Dashboard(psConnection);
                     dashboardDataSource = dsDataset;
 
@@ -683,7 +686,7 @@ namespace AnalisisInformacion
                                         row.Cells["formulario"].Value == DBNull.Value ||
                                         row.Cells["formulario"].Value == "")
                                     {
-                                        frmForm = new frmElegirElementos((DataTable) row.Cells["filtrovalorescampo"].Value,
+                                        frmForm = new frmElegirElementos((DataTable) row.Cells["valores_campo"].Value,
                                             row.Cells["titulo"].Value.ToString());
                                         row.Cells["formulario"].Value = frmForm;
                                     }

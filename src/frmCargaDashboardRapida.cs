@@ -157,6 +157,48 @@ namespace AnalisisInformacion
             }
         }
 
+        /// <summary>
+        /// Configura el dashboard de la pestaña la primera vez que se elige despues de cargar el
+        /// origen de datos, como la pantalla principal.
+        /// </summary>
+        private void uTabPrincipal_SelectedTabChanging(object sender, SelectedTabChangingEventArgs e)
+        {
+            if (e.Tab.Index != 0 && !((cControlTablaPlana)e.Tab.TabPage.Controls[0]).DashboardCargado)
+            {
+                ((cControlTablaPlana)e.Tab.TabPage.Controls[0]).Visible = false;
+                ((cControlTablaPlana)e.Tab.TabPage.Controls[0]).DashboardCargado = true;
+                new System.Threading.Thread(ConfigurarControl).Start(e.Tab.TabPage.Controls[0]);
+            }
+        }
+
+        private void ConfigurarControl(object cControl)
+        {
+            try
+            {
+                ((cControlTablaPlana)cControl).ConfigurarControl(dashboards1);
+            }
+            catch (Exception exc)
+            {
+                ultraStatusBar1.Panels[0].Text = "Error en la operación." + exc.Message;
+            }
+        }
+
+        private void cmdExportarExcel_Click(object sender, EventArgs e)
+        {
+            if (svFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                try
+                {
+                    ugExcelExporter.Export(grdMonitorTallerExpertos, svFileDialog.FileName);
+                    System.Diagnostics.Process.Start(svFileDialog.FileName);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Error al exportar archivo." + ex.Message, "Exportar Excel", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+        }
+
         private void backgroundWorker2_DoWork(object sender, DoWorkEventArgs e)
         {
             // Cancellation is checked only once, before any work starts.
@@ -296,6 +338,8 @@ namespace AnalisisInformacion
         private UltraStatusBar ultraStatusBar1;
         private UltraButton cmdNuevoOrigenDatos;
         private BackgroundWorker backgroundWorker2;
+        private Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter ugExcelExporter;
+        private SaveFileDialog svFileDialog;
 
         protected override void Dispose(bool disposing)
         {
@@ -308,6 +352,7 @@ namespace AnalisisInformacion
 
         private void InitializeComponent()
         {
+            this.components = new Container();
             UltraGridBand ultraGridBand1 = new UltraGridBand("dsMonitorTalleresExpertos", -1);
             UltraGridColumn ultraGridColumn1 = new UltraGridColumn("sucursal");
             UltraGridColumn ultraGridColumn2 = new UltraGridColumn("mes");
@@ -363,6 +408,8 @@ namespace AnalisisInformacion
             this.ultraStatusBar1 = new UltraStatusBar();
             this.cmdNuevoOrigenDatos = new UltraButton();
             this.backgroundWorker2 = new BackgroundWorker();
+            this.ugExcelExporter = new Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter(this.components);
+            this.svFileDialog = new SaveFileDialog();
             this.ultraTabPageControl1.SuspendLayout();
             ((ISupportInitialize)(this.grdMonitorTallerExpertos)).BeginInit();
             ((ISupportInitialize)(this.dashboards1)).BeginInit();
@@ -495,6 +542,7 @@ namespace AnalisisInformacion
             this.uTabPrincipal.Tabs.AddRange(new UltraTab[] {
             ultraTab1});
             this.uTabPrincipal.ViewStyle = Infragistics.Win.UltraWinTabControl.ViewStyle.Office2007;
+            this.uTabPrincipal.SelectedTabChanging += new SelectedTabChangingEventHandler(this.uTabPrincipal_SelectedTabChanging);
             // 
             // ultraTabSharedControlsPage1
             // 
@@ -512,6 +560,7 @@ namespace AnalisisInformacion
             this.ultraButton2.Size = new System.Drawing.Size(141, 33);
             this.ultraButton2.TabIndex = 18;
             this.ultraButton2.Text = "Exportar a Excel";
+            this.ultraButton2.Click += new EventHandler(this.cmdExportarExcel_Click);
             // 
             // cControlTablaPlana1
             // 
@@ -550,6 +599,10 @@ namespace AnalisisInformacion
             // 
             this.backgroundWorker2.WorkerSupportsCancellation = true;
             this.backgroundWorker2.DoWork += new DoWorkEventHandler(this.backgroundWorker2_DoWork);
+            // 
+            // svFileDialog
+            // 
+            this.svFileDialog.Filter = "Excel 97-2003|*.xls";
             // 
             // frmCargaDashboardRapida
             // 

@@ -135,6 +135,14 @@ namespace AnalisisInformacion
                 pgConnec.Open();
                 PgSqlCommand query2 = new PgSqlCommand(sSql, pgConnec);
                 PgSqlDataReader querydr2 = query2.ExecuteReader();
+                while (querydr2.Read())
+                {
+                    UltraTab cTabInformacion = uTabPrincipal.Tabs[querydr2.GetInt32(0).ToString()];
+                    cTabInformacion.Enabled = true;
+                    ((AnalisisInformacion.cControlTablaPivote)cTabInformacion.TabPage.Controls[0]).DashboardCargado = false;
+                }
+                querydr2.Close();
+                pgConnec.Close();
 
                 DefinioFechasDashboarTallerDia = false;
                 this.Cursor = System.Windows.Forms.Cursors.Arrow;

@@ -598,7 +598,8 @@ namespace AnalisisInformacion
             try
             {
                 #region *** Configurando cButonTablaPivote ***
-                ((cControlTablaPivote)cControl).ConfigurarControl(dashboards1);
+                // The pivot builds its grids and chart, so under Mono it runs on the UI thread.
+                Invoke((MethodInvoker)(() => ((cControlTablaPivote)cControl).ConfigurarControl(dashboards1)));
                 #endregion                
             }
             catch (Exception ex)

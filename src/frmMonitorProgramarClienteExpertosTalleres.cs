@@ -7,18 +7,13 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 
-using GrapeCity.ActiveReports;
-
-using Common;
 
 
 
-using Core.Aplicacion;
-using Core.Datos;
+
 using Core.Clases;
 
 using Galnelin.CuentasxCobrar;
-using BSE.Windows.Forms;
 
 using Devart.Data;
 using Devart.Data.PostgreSql;

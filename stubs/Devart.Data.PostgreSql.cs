@@ -162,6 +162,7 @@ namespace Devart.Data.PostgreSql
         }
 
         public PgSqlDataReader ExecuteReader() { return new PgSqlDataReader(Preparado().ExecuteReader()); }
+        public void Dispose() { comando.Dispose(); }
     }
 
     public class PgSqlDataReader

@@ -489,11 +489,12 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
                         diferenciaVentaDiaria = columnaAnio2 - columnaAnio1;
                         diferenciaAcumVentaDiaria = acum2 - acum1;
 
+                        porcentajeDifVenta = 0;
                         if (columnaAnio1 != 0)
                         {
                             // The percentage change is measured against year 1. For example, (1200
                             // - 1000) * 100 / 1000 gives 20. A zero base would divide by zero, so
-                            // it is not recomputed then.
+                            // the percentage is 0 then.
                             porcentajeDifVenta = (((columnaAnio2 - columnaAnio1) * 100) / columnaAnio1);
                         }
 
@@ -528,9 +529,9 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
 
                 ultraChart1.Data.DataBind();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                CargarTablaPrincipalVentasDiarias();
+                CajaDialogo.Error(ex.Message);
             }
 
         }
@@ -665,6 +666,7 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
                         diferenciaVentaDiaria = columnaAnio2 - columnaAnio1;
                         diferenciaAcumVentaDiaria = acum2 - acum1;
 
+                        porcentajeDifVenta = 0;
                         if (columnaAnio1 != 0)
                         {
                             porcentajeDifVenta = (((columnaAnio2 - columnaAnio1) * 100) / columnaAnio1);
@@ -695,9 +697,9 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
 
                 Grafico2.Data.DataBind();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                CargarTablaPrincipalPorCanal();
+                CajaDialogo.Error(ex.Message);
             }
 
         }
@@ -972,9 +974,9 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
 
                 graficosVentasComisiones.Data.DataBind();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                CargarTablaVentasComisionesDiarias();
+                CajaDialogo.Error(ex.Message);
             }
         }
         #endregion

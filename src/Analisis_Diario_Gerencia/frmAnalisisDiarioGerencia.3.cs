@@ -1,4 +1,3 @@
-using CuentasxCobrar;
 using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Data;
@@ -518,10 +517,6 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
                                 item.ordenamiento = item2.diferencia;
                                 break;
                         }
-                    }
-                    else
-                    {
-                        item.ordenamiento = item2.diferencia;
                     }
                 }
             }

@@ -8,12 +8,10 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.UltraChart.Resources.Appearance;
 using Infragistics.UltraChart.Shared.Styles;
 using Infragistics.UltraChart.Data.Series;
-using Core.Administracion.Entidades;
 using Infragistics.Win;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using CuentasxCobrar.Factures_Credit;
 using Core;
 
 namespace AnalisisInformacion.Analisis_Diario_Gerencia

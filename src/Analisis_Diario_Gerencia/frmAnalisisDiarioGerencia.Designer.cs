@@ -12,14 +12,6 @@ using Infragistics.UltraChart.Data.Series;
 using System.Threading;
 using System.Timers;
 using Infragistics.Excel;
-using AnalisisdeVentas.Analisis_Financiero;
-using Core.DataAccess.Tools;
-using Core.DataAccess;
-using Extension.Database;
-using static AnalisisInformacion.Variables_Globales.Global;
-using Core.Services.DataServices;
-using AnalisisInformacion.Clases;
-using Core.Utilitario;
 
 namespace AnalisisInformacion.Analisis_Diario_Gerencia
 {

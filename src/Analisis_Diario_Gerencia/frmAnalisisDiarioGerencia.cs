@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Devart.Data.PostgreSql;
 using Infragistics.Win.UltraWinChart;
-using BSE.Windows.Forms;
 
 namespace AnalisisInformacion.Analisis_Diario_Gerencia
 {

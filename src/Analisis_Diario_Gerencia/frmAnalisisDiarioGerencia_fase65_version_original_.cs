@@ -11,12 +11,6 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinSchedule;
 using Infragistics.UltraChart.Shared.Styles;
 using Infragistics.Shared;
-using AnalisisInformacion.Analisis_Diario_Gerencia.Clases;
-using AnalisisInformacion.Analisis_Diario_Gerencia.Reportes;
-using AnalisisInformacion.Analisis_Gerencia.Clases;
-using AnalisisInformacion.Analisis_Gerencia.Reportes;
-using AnalisisInformacion.Reportes;
-using BSE.Windows.Forms;
 
 
 namespace AnalisisInformacion.Analisis_Diario_Gerencia

@@ -53,6 +53,9 @@ namespace Infragistics.Win.Misc
 
         public Panel ClientArea { get; }
         public Appearance Appearance { get => apariencia; set { apariencia = value; Apariencias.Aplicar(ClientArea, value); } }
+
+        /// <summary>ClientArea takes the panel's size at once (also while layout is suspended), so its children anchor to it.</summary>
+        protected override void OnSizeChanged(EventArgs e) { if (ClientArea != null) ClientArea.Size = ClientSize; base.OnSizeChanged(e); }
     }
 
     /// <summary>A label; its Appearance sets colours, bold, image and text alignment.</summary>

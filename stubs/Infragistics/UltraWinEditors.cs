@@ -22,8 +22,8 @@ namespace Infragistics.Win.UltraWinEditors
         internal ValueListItemsCollection(Action pAlCambiar) { alCambiar = pAlCambiar; }
 
         public void AddRange(ValueListItem[] pItems) { foreach (var item in pItems) Items.Add(item); alCambiar(); }
-        public ValueListItem Add(object pDataValue, string pDisplayText) { var item = new ValueListItem(pDataValue, pDisplayText); Add(item); return item; }
-        public ValueListItem Add(object pDataValue) { var item = new ValueListItem(pDataValue); Add(item); return item; }
+        public ValueListItem Add(object pDataValue, string pDisplayText) { var item = new ValueListItem(pDataValue, pDisplayText); base.Add(item); return item; }
+        public ValueListItem Add(object pDataValue) { var item = new ValueListItem(pDataValue); base.Add(item); return item; }
 
         protected override void InsertItem(int pIndice, ValueListItem pItem) { base.InsertItem(pIndice, pItem); alCambiar(); }
         protected override void RemoveItem(int pIndice) { base.RemoveItem(pIndice); alCambiar(); }

@@ -457,6 +457,8 @@ namespace Infragistics.Win.UltraWinGrid
         public SummarySettings this[string pClave] => Lista.Find(s => string.Equals(s.Key, pClave, StringComparison.OrdinalIgnoreCase)) ?? throw new ArgumentException("Key not found: " + pClave);
         public bool Exists(string pClave) => Lista.Exists(s => string.Equals(s.Key, pClave, StringComparison.OrdinalIgnoreCase));
         public SummarySettings Add(SummaryType pTipo, UltraGridColumn pColumna) => Add(null, pTipo, pColumna);
+        /// <summary>A summary with no column: only its DisplayFormat text is shown.</summary>
+        public SummarySettings Add(string pClave) => Add(pClave, SummaryType.Formula, null);
         public SummarySettings Add(string pClave, SummaryType pTipo, UltraGridColumn pColumna)
         {
             var s = new SummarySettings(banda, pClave ?? "Summary" + Lista.Count, pTipo, pColumna);

@@ -81,7 +81,7 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly Pie pie;
         private object dataSource;
         private string dataMember = "";
-        private bool inicializando, pendienteEnlace, pendienteVista, piePendiente, fijandoValor;
+        private bool inicializando, pendienteEnlace, pendienteVista, piePendiente, fijandoValor, repintePendiente;
         private IBindingList listaNotificada;
         private readonly Dictionary<object, UltraGridRow> filas = new Dictionary<object, UltraGridRow>();
         internal IList Lista;
@@ -96,6 +96,7 @@ namespace Infragistics.Win.UltraWinGrid
             vista.AllowUserToDeleteRows = false;
             vista.BackgroundColor = SystemColors.Window;
             vista.RowHeadersWidth = 48;
+            vista.MinimumSize = new Size(100, 100); // Mono's DataGridView throws moving its current cell when no row fits (e.g. a 10x10 grid)
             titulo.Dock = DockStyle.Top;
             titulo.Height = 20;
             titulo.TextAlign = ContentAlignment.MiddleCenter;
@@ -159,7 +160,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (dataSource != null)
             {
                 try { Lista = ListBindingHelper.GetList(dataSource, miembro) as IList; }
-                catch (ArgumentException) { Lista = null; }
+                catch (ArgumentException) { Lista = ListBindingHelper.GetList(dataSource) as IList; } // a DataMember the new source lacks is ignored
             }
             string clave = miembro.Contains(".") ? miembro.Substring(miembro.LastIndexOf('.') + 1) : miembro;
             if (clave == "" && Lista is DataView dv && dv.Table != null) clave = dv.Table.TableName;
@@ -194,7 +195,12 @@ namespace Infragistics.Win.UltraWinGrid
 
         private bool Activos => EventManager.AllEventsEnabled;
 
-        internal void DespuesDeFijarCelda(UltraGridCell pCelda) { if (Activos) AfterCellUpdate?.Invoke(this, new CellEventArgs(pCelda)); }
+        internal void DespuesDeFijarCelda(UltraGridCell pCelda)
+        {
+            // The list may not tell the DataGridView of the change: repaint on the grid's thread (once per batch of sets).
+            if (!repintePendiente && IsHandleCreated) { repintePendiente = true; BeginInvoke((MethodInvoker)(() => { repintePendiente = false; vista.Invalidate(); pie.Invalidate(); })); }
+            if (Activos) AfterCellUpdate?.Invoke(this, new CellEventArgs(pCelda));
+        }
         internal void CambioDeSumario(SummaryValue pValor) { if (Activos) SummaryValueChanged?.Invoke(this, new SummaryValueChangedEventArgs(pValor)); }
         internal bool FijandoValor { get => fijandoValor; set => fijandoValor = value; }
 
@@ -229,6 +235,11 @@ namespace Infragistics.Win.UltraWinGrid
             titulo.Visible = !string.IsNullOrEmpty(Text) && layout.CaptionVisible != DefaultableBoolean.False;
             UltraGridBand banda = layout.Bands.Count > 0 ? layout.Bands[0] : null;
             var columnas = banda == null ? new List<UltraGridColumn>() : new List<UltraGridColumn>(banda.Columns.Lista);
+            // Display order: Header.VisiblePosition (after RowLayoutColumnInfo.OriginX in a row-layout band). The
+            // DataGridView's columns are added in that order, since Mono's DataGridView misplaces DisplayIndex changes.
+            bool porOrigen = banda != null && banda.RowLayoutStyle != RowLayoutStyle.None;
+            columnas.Sort((a, b) => porOrigen && a.RowLayoutColumnInfo.OriginX != b.RowLayoutColumnInfo.OriginX ? a.RowLayoutColumnInfo.OriginX.CompareTo(b.RowLayoutColumnInfo.OriginX)
+                : a.Header.VisiblePosition != b.Header.VisiblePosition ? a.Header.VisiblePosition.CompareTo(b.Header.VisiblePosition) : a.Index.CompareTo(b.Index));
             bool igual = vista.Columns.Count == columnas.Count && vista.DataSource == Lista;
             for (int i = 0; igual && i < columnas.Count; i++)
                 igual = vista.Columns[i].Name == columnas[i].Key && (vista.Columns[i] is DataGridViewButtonColumn) == (columnas[i].Style == ColumnStyle.Button);
@@ -252,13 +263,9 @@ namespace Infragistics.Win.UltraWinGrid
             vista.RowHeadersVisible = ov.RowSelectors != DefaultableBoolean.False;
             vista.SelectionMode = ov.CellClickAction == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
             vista.AutoSizeColumnsMode = layout.AutoFitStyle == AutoFitStyle.ResizeAllColumns ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
-            var orden = new List<UltraGridColumn>(columnas);
-            orden.Sort((a, b) => a.Header.VisiblePosition != b.Header.VisiblePosition ? a.Header.VisiblePosition.CompareTo(b.Header.VisiblePosition) : a.Index.CompareTo(b.Index));
-            for (int i = 0; i < orden.Count; i++)
+            foreach (var c in columnas)
             {
-                var c = orden[i];
                 var dc = vista.Columns[c.Key];
-                dc.DisplayIndex = i;
                 dc.HeaderText = c.Header.Caption;
                 dc.Visible = !c.Hidden;
                 dc.ReadOnly = !c.Editable || ov.AllowUpdate == DefaultableBoolean.False;
