@@ -148,3 +148,6 @@ VALUES
     (1, 'nombre_experto', 4, 'Experto', false, true, false, false, 'STRING'),
     (1, 'tipo_venta', 5, 'Tipo de Venta', false, true, false, false, 'STRING'),
     (1, 'venta', 6, 'Venta', false, true, false, false, 'DECIMAL');
+
+-- Loyalty-programme flat table: rows grouped by workshop
+UPDATE analisis_informacion.dashboards_campos SET agrupar = true WHERE dashboardid = 1 AND campo = 'nombre_taller';

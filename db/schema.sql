@@ -295,3 +295,13 @@ CREATE TABLE analisis_informacion.estadisticas_monitor_cuentas_credito_mensual (
     anio integer NOT NULL, mes integer NOT NULL, grupo text NOT NULL DEFAULT '', sucursal text NOT NULL DEFAULT '',
     cuenta_credito text NOT NULL, nombre_cuenta text NOT NULL DEFAULT '', venta numeric NOT NULL DEFAULT 0
 );
+
+-- ---------------------------------------------------------------- commission report (names of the expert clients, the mechanics)
+
+CREATE SCHEMA IF NOT EXISTS accounts;
+
+-- id_cliente_lealtad is unique: the report reads the name through a scalar subquery.
+CREATE TABLE accounts.contacts (
+    id_cliente_lealtad integer PRIMARY KEY,
+    nombre_completo    text NOT NULL DEFAULT ''
+);

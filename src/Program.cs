@@ -48,6 +48,8 @@ namespace AnalisisInformacion
                     return new EstadisticasExpertos.frmTablaClasificacionMonitoreoClientesExpertos(pConnection);
                 case "frmTablaClasificacionMonitoreoCreditoMes_":
                     return new EstadisticasExpertos.frmTablaClasificacionMonitoreoCreditoMes_(pConnection, pArgumentos[1]);
+                case "frmReporteComisionesPorVendedor":
+                    return new Analisis_Diario_Gerencia.frmReporteComisionesPorVendedor(pConnection);
                 default:
                     throw new ArgumentException("Formulario desconocido: " + pArgumentos[0]);
             }

@@ -175,7 +175,7 @@ namespace AnalisisInformacion
         {
             try
             {
-                ((cControlTablaPlana)cControl).ConfigurarControl(dashboards1);
+                Invoke((MethodInvoker)(() => ((cControlTablaPlana)cControl).ConfigurarControl(dashboards1)));
             }
             catch (Exception exc)
             {

@@ -492,13 +492,13 @@ namespace AnalisisInformacion
                 if (cControl.GetType() == typeof(cControlTablaPivote))
                 {
 
-                    ((cControlTablaPivote)cControl).ConfigurarControl(dashboards1);
+                    Invoke((MethodInvoker)(() => ((cControlTablaPivote)cControl).ConfigurarControl(dashboards1)));
 
                 }
                 else if (cControl.GetType() == typeof(cControlTablaPlana))
                 {
 
-                    ((cControlTablaPlana)cControl).ConfigurarControl(dashboards1);
+                    Invoke((MethodInvoker)(() => ((cControlTablaPlana)cControl).ConfigurarControl(dashboards1)));
 
                 }
             }

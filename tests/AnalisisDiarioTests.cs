@@ -74,7 +74,7 @@ namespace AnalisisInformacion.Tests
             var wReloj = new Timer { Interval = 200 };
             wReloj.Tick += (s, e) =>
             {
-                var wDialogo = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                var wDialogo = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
                 if (wDialogo == null) return;
                 wReloj.Stop();
                 pAccion(wDialogo);

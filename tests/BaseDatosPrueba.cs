@@ -4,6 +4,9 @@ using Devart.Data.PostgreSql;
 using Npgsql;
 using Xunit;
 
+// Las pantallas comparten el hilo de WinForms de Mono: las pruebas corren una tras otra.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace AnalisisInformacion.Tests
 {
     /// <summary>

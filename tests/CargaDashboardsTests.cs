@@ -13,8 +13,10 @@ namespace AnalisisInformacion.Tests
 {
     /// <summary>
     /// Carga de los orígenes de datos de frmMainDashboardsGerentesTienda y construcción de la tabla
-    /// pivote de sus dashboards (los dashboards son los de db/dashboards.sql).
+    /// pivote de sus dashboards (los dashboards son los de db/dashboards.sql). Corren solas, sin
+    /// otras pantallas abiertas en paralelo.
     /// </summary>
+    [Collection("CargaDashboards")]
     public class CargaDashboardsTests
     {
         static readonly int Y = DateTime.Now.Year;   // el diálogo propone desde Y-1 hasta Y, muestra Y
@@ -52,7 +54,8 @@ namespace AnalisisInformacion.Tests
             wReloj.Start();
         }
 
-        static void Aceptar(Form pDialogo) => ((Button)pDialogo.Controls.Find("cmdAceptar", true).Single()).PerformClick();
+        // El manejador del botón, no PerformClick: otro diálogo modal abierto deshabilita los formularios.
+        static void Aceptar(Form pDialogo) => Llamar(pDialogo, "cmdAceptar_Click", pDialogo, EventArgs.Empty);
 
         static void ElegirFechas(DateTime pDesde, DateTime pHasta) => Responder<frmSeleccionarRangoDeFechas>(d =>
         {
@@ -212,4 +215,7 @@ namespace AnalisisInformacion.Tests
             }
         }
     }
+
+    [CollectionDefinition("CargaDashboards", DisableParallelization = true)]
+    public class ColeccionCargaDashboards { }
 }

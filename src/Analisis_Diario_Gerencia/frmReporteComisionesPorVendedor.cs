@@ -823,7 +823,7 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
             }
             else
             {
-                return " ";
+                return " true "; // no channel filter: the WHERE still needs a condition after the last "and"
             }
         }
         #endregion

@@ -239,6 +239,7 @@ namespace DevExpress.XtraEditors
         {
             var vista = Properties.PopupView;
             if (vista == null || !IsHandleCreated || !Visible) return;
+            if (emergente != null && emergente.Visible) { emergente.Hide(); return; }
             if (emergente == null)
             {
                 emergente = new Form { FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual, Size = new Size(Math.Max(Width, 220), 220) };

@@ -279,6 +279,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Nullable Nullable { get; set; }
         public UltraGridGroup Group { get => grupo ?? (grupoId == 0 ? null : Band?.Groups.PorId(grupoId)); set => grupo = value; }
         public CellDisplayStyle CellDisplayStyle { get; set; }
+        public bool IsGroupByColumn { get; internal set; }
         internal bool Editable => activation == Activation.AllowEdit && (Descriptor == null || !Descriptor.IsReadOnly);
 
         public SortIndicator SortIndicator
@@ -375,6 +376,7 @@ namespace Infragistics.Win.UltraWinGrid
         public int Add(UltraGridColumn pColumna, bool pDescendente) => Add(pColumna, pDescendente, false);
         public int Add(UltraGridColumn pColumna, bool pDescendente, bool pAgrupar)
         {
+            pColumna.IsGroupByColumn = pAgrupar;
             pColumna.SortIndicator = pDescendente ? SortIndicator.Descending : SortIndicator.Ascending;
             return Lista.IndexOf(pColumna);
         }
@@ -513,8 +515,8 @@ namespace Infragistics.Win.UltraWinGrid
             if (pAccion == RefreshRow.FireInitializeRow && padre == null) grid.DispararInitializeRow(true);
             grid.MarcarVista();
         }
-        public void ExpandAll(bool pRecursivo) { foreach (var f in this) if (pRecursivo) f.ExpandAll(); else f.Expanded = true; }
-        public void CollapseAll(bool pRecursivo) { foreach (var f in this) if (pRecursivo) f.CollapseAll(); else f.Expanded = false; }
+        public void ExpandAll(bool pRecursivo) { if (padre == null) grid?.AbrirGrupos(true); foreach (var f in this) if (pRecursivo) f.ExpandAll(); else f.Expanded = true; }
+        public void CollapseAll(bool pRecursivo) { if (padre == null) grid?.AbrirGrupos(false); foreach (var f in this) if (pRecursivo) f.CollapseAll(); else f.Expanded = false; }
 
         /// <summary>Enumerates a snapshot, so rows can be deleted while looping.</summary>
         public IEnumerator<UltraGridRow> GetEnumerator()
@@ -648,7 +650,12 @@ namespace Infragistics.Win.UltraWinGrid
                 else
                 {
                     grid.FijandoValor = true;
-                    try { pd.SetValue(Row.ListObject, value ?? (Row.ListObject is DataRowView ? DBNull.Value : null)); }
+                    try
+                    {
+                        pd.SetValue(Row.ListObject, value ?? (Row.ListObject is DataRowView ? DBNull.Value : null));
+                        // Mono's CurrencyManager leaves the current DataRowView in edit: commit, so a sorted view places the row by its new value.
+                        if (Row.ListObject is DataRowView drv && drv.IsEdit) drv.EndEdit();
+                    }
                     finally { grid.FijandoValor = false; }
                 }
                 grid.DespuesDeFijarCelda(this);

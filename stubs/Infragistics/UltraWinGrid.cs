@@ -7,6 +7,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -85,6 +86,8 @@ namespace Infragistics.Win.UltraWinGrid
         private IBindingList listaNotificada;
         private readonly Dictionary<object, UltraGridRow> filas = new Dictionary<object, UltraGridRow>();
         internal IList Lista;
+        private readonly HashSet<string> gruposAlternados = new HashSet<string>();
+        private bool gruposAbiertos;
 
         public UltraGrid()
         {
@@ -106,7 +109,7 @@ namespace Infragistics.Win.UltraWinGrid
             Controls.Add(pie);
             Controls.Add(titulo);
             vista.CellContentClick += (s, e) => { var c = CeldaVista(e.RowIndex, e.ColumnIndex); if (c != null && c.Column.Style == ColumnStyle.Button) if (Activos) ClickCellButton?.Invoke(this, new CellEventArgs(c)); };
-            vista.CellClick += (s, e) => { var c = CeldaVista(e.RowIndex, e.ColumnIndex); if (c != null && Activos) ClickCell?.Invoke(this, new ClickCellEventArgs(c)); };
+            vista.CellClick += (s, e) => { if (e.RowIndex >= 0 && vista.Rows[e.RowIndex].Tag is Grupo g) { if (!gruposAlternados.Remove(g.Ruta)) gruposAlternados.Add(g.Ruta); MarcarVista(); return; } var c = CeldaVista(e.RowIndex, e.ColumnIndex); if (c != null && Activos) ClickCell?.Invoke(this, new ClickCellEventArgs(c)); };
             vista.CellDoubleClick += (s, e) => { var c = CeldaVista(e.RowIndex, e.ColumnIndex); if (c != null && Activos) DoubleClickCell?.Invoke(this, new DoubleClickCellEventArgs(c)); };
             vista.CellValueChanged += (s, e) => { var c = fijandoValor ? null : CeldaVista(e.RowIndex, e.ColumnIndex); if (c != null && Activos) AfterCellUpdate?.Invoke(this, new CellEventArgs(c)); pie.Invalidate(); };
             vista.CellBeginEdit += (s, e) => { var c = CeldaVista(e.RowIndex, e.ColumnIndex); if (c != null && !c.Editable) e.Cancel = true; };
@@ -143,6 +146,15 @@ namespace Infragistics.Win.UltraWinGrid
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); MarcarVista(); }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); ActualizarVista(); }
 
+        /// <summary>Shown or hidden on the thread of the nearest window, so the handle that showing makes belongs to the UI thread.</summary>
+        protected override void SetVisibleCore(bool value)
+        {
+            Control c = this;
+            while (c != null && !c.IsHandleCreated) c = c.Parent;
+            if (c != null && c.InvokeRequired) c.Invoke((MethodInvoker)(() => SetVisibleCore(value)));
+            else base.SetVisibleCore(value);
+        }
+
         private void Reenlazar() { if (inicializando) pendienteEnlace = true; else Enlazar(); }
 
         internal void Asegurar() { if (pendienteEnlace && !inicializando) Enlazar(); }
@@ -177,6 +189,8 @@ namespace Infragistics.Win.UltraWinGrid
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
                 || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
             {
+                // A sort left on a view whose columns were removed breaks the table's next row insert.
+                if (e.ListChangedType != ListChangedType.PropertyDescriptorAdded && Lista is DataView dv && dv.Sort != "") try { dv.Sort = ""; } catch (Exception) { }
                 DisplayLayout.RehacerColumnas(Lista);
                 MarcarVista();
             }
@@ -240,7 +254,8 @@ namespace Infragistics.Win.UltraWinGrid
             bool porOrigen = banda != null && banda.RowLayoutStyle != RowLayoutStyle.None;
             columnas.Sort((a, b) => porOrigen && a.RowLayoutColumnInfo.OriginX != b.RowLayoutColumnInfo.OriginX ? a.RowLayoutColumnInfo.OriginX.CompareTo(b.RowLayoutColumnInfo.OriginX)
                 : a.Header.VisiblePosition != b.Header.VisiblePosition ? a.Header.VisiblePosition.CompareTo(b.Header.VisiblePosition) : a.Index.CompareTo(b.Index));
-            bool igual = vista.Columns.Count == columnas.Count && vista.DataSource == Lista;
+            var grupos = banda == null || layout.ViewStyleBand != ViewStyleBand.OutlookGroupBy ? new List<UltraGridColumn>() : banda.SortedColumns.Lista.FindAll(c => c.IsGroupByColumn);
+            bool igual = grupos.Count == 0 && vista.Columns.Count == columnas.Count && vista.DataSource == Lista;
             for (int i = 0; igual && i < columnas.Count; i++)
                 igual = vista.Columns[i].Name == columnas[i].Key && (vista.Columns[i] is DataGridViewButtonColumn) == (columnas[i].Style == ColumnStyle.Button);
             if (!igual)
@@ -257,7 +272,8 @@ namespace Infragistics.Win.UltraWinGrid
                     dc.SortMode = DataGridViewColumnSortMode.Automatic;
                     vista.Columns.Add(dc);
                 }
-                vista.DataSource = Lista;
+                if (grupos.Count == 0) vista.DataSource = Lista;
+                else AgregarGrupos(new List<UltraGridRow>(Rows), grupos, 0, "");
             }
             var ov = layout.Override;
             vista.RowHeadersVisible = ov.RowSelectors != DefaultableBoolean.False;
@@ -297,7 +313,7 @@ namespace Infragistics.Win.UltraWinGrid
         private UltraGridCell CeldaVista(int pFila, int pColumna)
         {
             if (pFila < 0 || pColumna < 0 || pFila >= vista.Rows.Count || DisplayLayout.Bands.Count == 0) return null;
-            object item = vista.Rows[pFila].DataBoundItem;
+            object item = vista.Rows[pFila].DataBoundItem ?? (vista.Rows[pFila].Tag is Grupo ? null : vista.Rows[pFila].Tag);
             var columna = DisplayLayout.Bands[0].Columns.Buscar(vista.Columns[pColumna].Name);
             if (item == null || columna == null) return null;
             return Fila(item, DisplayLayout.Bands[0], null, pFila).Cells[columna];
@@ -333,8 +349,50 @@ namespace Infragistics.Win.UltraWinGrid
             e.Handled = true;
         }
 
+        /// <summary>Expands (true) or collapses every group-by row.</summary>
+        internal void AbrirGrupos(bool pAbrir) { gruposAbiertos = pAbrir; gruposAlternados.Clear(); MarcarVista(); }
+
+        /// <summary>A group-by row of the display: the path of group values and the text drawn across it.</summary>
+        private class Grupo { public string Ruta, Texto; }
+
+        /// <summary>OutlookGroupBy display: a row per value of each group-by column (collapsed unless expanded), then the rows it holds.</summary>
+        private void AgregarGrupos(List<UltraGridRow> pFilas, List<UltraGridColumn> pGrupos, int pNivel, string pRuta)
+        {
+            if (pNivel == pGrupos.Count)
+            {
+                foreach (var f in pFilas)
+                {
+                    var r = vista.Rows[vista.Rows.Add()];
+                    r.Tag = f.ListObject;
+                    foreach (DataGridViewColumn dc in vista.Columns) r.Cells[dc.Index].Value = f.Cells[dc.Name].Value;
+                }
+                return;
+            }
+            var columna = pGrupos[pNivel];
+            foreach (var g in pFilas.GroupBy(f => Convert.ToString(f.Cells[columna].Value, CultureInfo.CurrentCulture)))
+            {
+                var filas = g.ToList();
+                string mascara = string.IsNullOrEmpty(columna.Band.Override.GroupByRowDescriptionMask) ? "[caption] : [value] ([count])" : columna.Band.Override.GroupByRowDescriptionMask;
+                var grupo = new Grupo { Ruta = pRuta + "\u001f" + g.Key };
+                grupo.Texto = new string(' ', pNivel * 4) + mascara.Replace("[caption]", columna.Header.Caption).Replace("[value]", g.Key).Replace("[count]", filas.Count.ToString(CultureInfo.CurrentCulture));
+                var r = vista.Rows[vista.Rows.Add()];
+                r.Tag = grupo;
+                r.ReadOnly = true;
+                bool abierto = gruposAbiertos != gruposAlternados.Contains(grupo.Ruta);
+                grupo.Texto = (abierto ? "[-] " : "[+] ") + grupo.Texto;
+                if (abierto) AgregarGrupos(filas, pGrupos, pNivel + 1, grupo.Ruta);
+            }
+        }
+
         private void Vista_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
+            if (vista.Rows[e.RowIndex].Tag is Grupo g)
+            {
+                var b = new Rectangle(e.RowBounds.X + (vista.RowHeadersVisible ? vista.RowHeadersWidth : 0), e.RowBounds.Y, e.RowBounds.Width, e.RowBounds.Height - 1);
+                e.Graphics.FillRectangle(SystemBrushes.Control, b);
+                TextRenderer.DrawText(e.Graphics, g.Texto, new Font(vista.Font, FontStyle.Bold), b, SystemColors.ControlText, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
+                return;
+            }
             if (DisplayLayout.Override.RowSelectorNumberStyle == RowSelectorNumberStyle.None || !vista.RowHeadersVisible) return;
             var r = new Rectangle(e.RowBounds.X, e.RowBounds.Y, vista.RowHeadersWidth - 4, e.RowBounds.Height);
             TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(CultureInfo.CurrentCulture), vista.Font, r, vista.RowHeadersDefaultCellStyle.ForeColor,
@@ -360,6 +418,7 @@ namespace Infragistics.Win.UltraWinGrid
                     var valor = filas.SummaryValues[s];
                     object v = valor.Value;
                     if (!anteriores.TryGetValue(s, out var previo) || !Equals(previo, v)) { anteriores[s] = v; grid.CambioDeSumario(valor); }
+                    if (s.SourceColumn != null && s.SourceColumn.Hidden) continue;
                     Rectangle r = new Rectangle(libre, 0, 120, Height);
                     var dc = s.SourceColumn == null ? null : grid.vista.Columns[s.SourceColumn.Key];
                     if (dc != null && dc.Visible) { r = grid.vista.GetColumnDisplayRectangle(dc.Index, true); r = new Rectangle(r.X, 0, r.Width, Height); if (r.Width == 0) continue; }
