@@ -305,3 +305,46 @@ CREATE TABLE accounts.contacts (
     id_cliente_lealtad integer PRIMARY KEY,
     nombre_completo    text NOT NULL DEFAULT ''
 );
+
+-- ---------------------------------------------------------------- expert clients by day, credit accounts by weekday, expert contacts
+
+-- The monitors compare dates with 'DD/MM/YYYY' text (their filter values), so the database reads them day first.
+DO $$ BEGIN EXECUTE format('ALTER DATABASE %I SET datestyle = %L', current_database(), 'ISO, DMY'); END $$;
+
+-- dia is the weekday of fecha: 0 Sunday (left out by the monitors), 1 Monday .. 6 Saturday.
+CREATE TABLE analisis_informacion.estadisticas_monitor_expertos_diario (
+    fecha date NOT NULL, dia integer GENERATED ALWAYS AS (extract(dow FROM fecha)::integer) STORED,
+    grupo text NOT NULL DEFAULT '', sucursal text NOT NULL DEFAULT '', clienteid integer NOT NULL, venta numeric NOT NULL DEFAULT 0
+);
+
+CREATE TABLE analisis_informacion.estadisticas_monitor_clientes_credito_diario (
+    fecha date NOT NULL, dia integer GENERATED ALWAYS AS (extract(dow FROM fecha)::integer) STORED,
+    grupo text NOT NULL DEFAULT '', sucursal text NOT NULL DEFAULT '',
+    cuenta text NOT NULL, nombre_cuenta text NOT NULL DEFAULT '', venta numeric NOT NULL DEFAULT 0
+);
+
+-- An expert's workshop and its phones (tipo: whom the number belongs to).
+CREATE TABLE lealtad.talleres_clientes (
+    clienteid        integer PRIMARY KEY REFERENCES lealtad.clientes,
+    nombre_taller    text NOT NULL DEFAULT '',
+    direccion_taller text NOT NULL DEFAULT ''
+);
+
+CREATE TABLE lealtad.telefonos_clientes (
+    clienteid integer NOT NULL REFERENCES lealtad.clientes,
+    tipo      text NOT NULL DEFAULT '',
+    telefono  text NOT NULL
+);
+
+-- Name, workshop and address, in this order (read by position); none NULL (read with GetString).
+CREATE FUNCTION analisis_informacion.ft_carga_datos_de_contacto_experto(p_cliente_id integer)
+    RETURNS TABLE (nombre_experto text, nombre_taller text, direccion_taller text)
+    LANGUAGE sql STABLE AS $$
+    SELECT cl.nombres || ' ' || cl.apellido1, coalesce(t.nombre_taller, ''), coalesce(t.direccion_taller, '')
+    FROM lealtad.clientes cl LEFT JOIN lealtad.talleres_clientes t ON t.clienteid = cl.clienteid
+    WHERE cl.clienteid = p_cliente_id $$;
+
+CREATE FUNCTION analisis_informacion.ft_carga_telefonos_cliente_experto(p_cliente integer)
+    RETURNS TABLE (tipo text, telefono text)
+    LANGUAGE sql STABLE AS $$
+    SELECT t.tipo, t.telefono FROM lealtad.telefonos_clientes t WHERE t.clienteid = p_cliente ORDER BY t.tipo, t.telefono $$;

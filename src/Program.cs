@@ -50,6 +50,8 @@ namespace AnalisisInformacion
                     return new EstadisticasExpertos.frmTablaClasificacionMonitoreoCreditoMes_(pConnection, pArgumentos[1]);
                 case "frmReporteComisionesPorVendedor":
                     return new Analisis_Diario_Gerencia.frmReporteComisionesPorVendedor(pConnection);
+                case "frmTablaClasificacionMonitoreoClientesExpertosSemana":
+                    return new EstadisticasExpertos.frmTablaClasificacionMonitoreoClientesExpertosSemana(pConnection, pArgumentos[1]);
                 default:
                     throw new ArgumentException("Formulario desconocido: " + pArgumentos[0]);
             }

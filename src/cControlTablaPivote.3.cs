@@ -680,7 +680,7 @@ namespace AnalisisInformacion
                 // Example: with 10 nodes, 9 selected adds nothing and 8 adds a clause.
                 if (seleccion.Count < FormularioEleccion.ultraTree1.Nodes.Count - 1)
                 {
-                    if (resultado != "")
+                    if (resultado != "" && seleccion.Count > 0)
                         resultado = resultado + " and ";
 
                     if (seleccion.Count > 0)
@@ -723,7 +723,7 @@ namespace AnalisisInformacion
                 ArrayList seleccion = FormularioEleccion.ObtenerCantidadNodosSeleccionados();
                 if (seleccion.Count < FormularioEleccion.ultraTree1.Nodes.Count - 1)
                 {
-                    if (resultado != "")
+                    if (resultado != "" && seleccion.Count > 0)
                         resultado = resultado + " and ";
                     if (seleccion.Count > 0)
                     {
@@ -761,7 +761,7 @@ namespace AnalisisInformacion
 
                 if (seleccion.Count < FormularioEleccion.ultraTree1.Nodes.Count - 1)
                 {
-                    if (resultado != "")
+                    if (resultado != "" && seleccion.Count > 0)
                         resultado = resultado + " and ";
                     if (seleccion.Count > 0)
                     {
@@ -978,7 +978,8 @@ namespace AnalisisInformacion
             // start another.
             cmdRegenerar.Enabled = false;
             cmdRegenerarMain.Enabled = false;
-            GenerarTableMaestraDatos();
+            // The build fills grids and the chart, so under Mono it runs on the UI thread.
+            Invoke((MethodInvoker)GenerarTableMaestraDatos);
             cmdRegenerarMain.Enabled = true;
             cmdRegenerar.Enabled = true;
             psConnection.Close();

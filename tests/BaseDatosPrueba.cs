@@ -21,6 +21,8 @@ namespace AnalisisInformacion.Tests
 
         public BaseDatosPrueba()
         {
+            // El cuadro de guardar de Mono vuelve a la carpeta del escritorio, que una máquina nueva no tiene.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             using (var wConexion = new NpgsqlConnection(Servidor + "Database=postgres"))
             {
                 wConexion.Open();

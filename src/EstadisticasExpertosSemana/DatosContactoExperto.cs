@@ -66,6 +66,7 @@ namespace AnalisisInformacion.EstadisticasExpertosSemana
                     DireccionTaller = drReader.GetString(2);
                     Recuperado = ExisteRegistro = true;
                 }
+                drReader.Close();
             }
 
             catch (Exception Ex)

@@ -575,7 +575,8 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance Appearance { get => appearance ?? (appearance = new Appearance()); set => appearance = value; }
         internal Appearance AppearanceSiExiste => appearance;
         public bool Hidden { get; set; }
-        public bool Expanded { get; set; }
+        private bool expanded;
+        public bool Expanded { get => expanded; set { expanded = value; grid.MarcarVista(); } }
         public bool IsExpanded => Expanded;
         public bool Selected { get; set; }
         public ChildBandsCollection ChildBands => new ChildBandsCollection(this, grid);

@@ -255,11 +255,17 @@ namespace Infragistics.Win.UltraWinGrid
             columnas.Sort((a, b) => porOrigen && a.RowLayoutColumnInfo.OriginX != b.RowLayoutColumnInfo.OriginX ? a.RowLayoutColumnInfo.OriginX.CompareTo(b.RowLayoutColumnInfo.OriginX)
                 : a.Header.VisiblePosition != b.Header.VisiblePosition ? a.Header.VisiblePosition.CompareTo(b.Header.VisiblePosition) : a.Index.CompareTo(b.Index));
             var grupos = banda == null || layout.ViewStyleBand != ViewStyleBand.OutlookGroupBy ? new List<UltraGridColumn>() : banda.SortedColumns.Lista.FindAll(c => c.IsGroupByColumn);
-            bool igual = grupos.Count == 0 && vista.Columns.Count == columnas.Count && vista.DataSource == Lista;
+            // Expanded rows of band 0 show their child rows below them (unbound display, as for group-by rows).
+            bool abiertas = banda != null && layout.Bands.Lista.Exists(b => b.ParentBand == banda) && Rows.Any(f => f.Expanded);
+            bool igual = grupos.Count == 0 && !abiertas && vista.Columns.Count == columnas.Count && vista.DataSource == Lista;
             for (int i = 0; igual && i < columnas.Count; i++)
                 igual = vista.Columns[i].Name == columnas[i].Key && (vista.Columns[i] is DataGridViewButtonColumn) == (columnas[i].Style == ColumnStyle.Button);
             if (!igual)
             {
+                // Rebuilt columns keep their widths, and the current row stays current (and in sight).
+                object actual = Clave(vista.CurrentRow);
+                var anchos = new Dictionary<string, int>();
+                foreach (DataGridViewColumn dc in vista.Columns) anchos[dc.Name] = dc.Width;
                 vista.DataSource = null;
                 vista.Columns.Clear();
                 foreach (var c in columnas)
@@ -270,10 +276,14 @@ namespace Infragistics.Win.UltraWinGrid
                     dc.Name = c.Key;
                     dc.DataPropertyName = c.Key;
                     dc.SortMode = DataGridViewColumnSortMode.Automatic;
+                    if (anchos.TryGetValue(c.Key, out int ancho)) dc.Width = ancho;
                     vista.Columns.Add(dc);
                 }
-                if (grupos.Count == 0) vista.DataSource = Lista;
+                if (grupos.Count == 0 && !abiertas) vista.DataSource = Lista;
                 else AgregarGrupos(new List<UltraGridRow>(Rows), grupos, 0, "");
+                var columna = columnas.Find(c => !c.Hidden);
+                foreach (DataGridViewRow r in vista.Rows)
+                    if (actual != null && columna != null && Equals(Clave(r), actual)) { vista.CurrentCell = r.Cells[columna.Key]; break; }
             }
             var ov = layout.Override;
             vista.RowHeadersVisible = ov.RowSelectors != DefaultableBoolean.False;
@@ -297,6 +307,8 @@ namespace Infragistics.Win.UltraWinGrid
             vista.Invalidate();
         }
 
+        private static object Clave(DataGridViewRow pFila) { object o = pFila?.DataBoundItem ?? pFila?.Tag; return o is DataRowView drv ? drv.Row : o; }
+
         private static DataGridViewContentAlignment Alineacion(HAlign pAlineacion, Type pTipo)
         {
             switch (pAlineacion)
@@ -313,7 +325,7 @@ namespace Infragistics.Win.UltraWinGrid
         private UltraGridCell CeldaVista(int pFila, int pColumna)
         {
             if (pFila < 0 || pColumna < 0 || pFila >= vista.Rows.Count || DisplayLayout.Bands.Count == 0) return null;
-            object item = vista.Rows[pFila].DataBoundItem ?? (vista.Rows[pFila].Tag is Grupo ? null : vista.Rows[pFila].Tag);
+            object item = vista.Rows[pFila].DataBoundItem ?? (vista.Rows[pFila].Tag is Grupo || vista.Rows[pFila].Tag is Hijo ? null : vista.Rows[pFila].Tag);
             var columna = DisplayLayout.Bands[0].Columns.Buscar(vista.Columns[pColumna].Name);
             if (item == null || columna == null) return null;
             return Fila(item, DisplayLayout.Bands[0], null, pFila).Cells[columna];
@@ -365,6 +377,7 @@ namespace Infragistics.Win.UltraWinGrid
                     var r = vista.Rows[vista.Rows.Add()];
                     r.Tag = f.ListObject;
                     foreach (DataGridViewColumn dc in vista.Columns) r.Cells[dc.Index].Value = f.Cells[dc.Name].Value;
+                    if (f.Expanded) AgregarHijos(f, 1);
                 }
                 return;
             }
@@ -384,8 +397,51 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        /// <summary>A row of a child band shown under its expanded parent: the texts of its visible cells (or the band's captions), in boxes.</summary>
+        private class Hijo { public string[] Textos; public int[] Anchos; public bool[] Derecha; public int Nivel; public bool Encabezado; }
+
+        /// <summary>Under an expanded row, for each child band with rows: a caption row, then each child row (and, if expanded, its own children).</summary>
+        private void AgregarHijos(UltraGridRow pFila, int pNivel)
+        {
+            foreach (var hb in pFila.ChildBands)
+            {
+                var filas = new List<UltraGridRow>(hb.Rows);
+                if (filas.Count == 0 || hb.Band.Hidden) continue;
+                var columnas = hb.Band.Columns.Lista.FindAll(c => !c.Hidden);
+                columnas.Sort((a, b) => a.Header.VisiblePosition != b.Header.VisiblePosition ? a.Header.VisiblePosition.CompareTo(b.Header.VisiblePosition) : a.Index.CompareTo(b.Index));
+                var titulos = new Hijo { Textos = columnas.ConvertAll(c => c.Header.Caption).ToArray(), Nivel = pNivel, Encabezado = true };
+                titulos.Derecha = columnas.ConvertAll(c => Alineacion(c.CellAppearance.TextHAlign, c.DataType) == DataGridViewContentAlignment.MiddleRight).ToArray();
+                var hijos = filas.ConvertAll(f => new Hijo { Textos = columnas.ConvertAll(c => f.Cells[c].Text).ToArray(), Derecha = titulos.Derecha, Nivel = pNivel });
+                titulos.Anchos = new int[columnas.Count];
+                for (int i = 0; i < columnas.Count; i++)
+                    foreach (var h in hijos.Prepend(titulos)) titulos.Anchos[i] = Math.Max(titulos.Anchos[i], TextRenderer.MeasureText(h.Textos[i], vista.Font).Width + 8);
+                vista.Rows[vista.Rows.Add()].Tag = titulos;
+                for (int j = 0; j < hijos.Count; j++)
+                {
+                    hijos[j].Anchos = titulos.Anchos;
+                    vista.Rows[vista.Rows.Add()].Tag = hijos[j];
+                    if (filas[j].Expanded) AgregarHijos(filas[j], pNivel + 1);
+                }
+            }
+        }
+
         private void Vista_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
+            if (vista.Rows[e.RowIndex].Tag is Hijo h)
+            {
+                int x = e.RowBounds.X + (vista.RowHeadersVisible ? vista.RowHeadersWidth : 0);
+                e.Graphics.FillRectangle(SystemBrushes.Window, new Rectangle(x, e.RowBounds.Y, e.RowBounds.Width, e.RowBounds.Height));
+                x += h.Nivel * 20 - vista.HorizontalScrollingOffset;
+                for (int i = 0; i < h.Textos.Length; x += h.Anchos[i++])
+                {
+                    var caja = new Rectangle(x, e.RowBounds.Y, h.Anchos[i], e.RowBounds.Height - 1);
+                    e.Graphics.FillRectangle(h.Encabezado ? SystemBrushes.Control : SystemBrushes.Window, caja);
+                    e.Graphics.DrawRectangle(SystemPens.ControlDark, caja);
+                    TextRenderer.DrawText(e.Graphics, h.Textos[i], vista.Font, Rectangle.Inflate(caja, -3, 0), SystemColors.ControlText,
+                        TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | (h.Derecha[i] && !h.Encabezado ? TextFormatFlags.Right : TextFormatFlags.Left));
+                }
+                return;
+            }
             if (vista.Rows[e.RowIndex].Tag is Grupo g)
             {
                 var b = new Rectangle(e.RowBounds.X + (vista.RowHeadersVisible ? vista.RowHeadersWidth : 0), e.RowBounds.Y, e.RowBounds.Width, e.RowBounds.Height - 1);
