@@ -74,14 +74,14 @@ namespace AnalisisInformacion.Tests
             for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
         }
 
-        /// <summary>Abre el monitor como el programa, elige 2023-2024 y espera que sus pestañas se habiliten.</summary>
+        /// <summary>Abre el monitor como el programa, elige 2023-2024 y espera la carga y que sus pestañas se habiliten.</summary>
         static Form AbrirMonitor(BaseDatosPrueba pBase)
         {
             var wFormulario = Program.CrearFormulario(pBase.Conexion, new[] { "frmMonitorProgramarClienteExpertosTalleres" });
             ElegirAnios(2023, 2024);
             wFormulario.Show();
             var wPestanas = Control<UltraTabControl>(wFormulario, "uTabPrincipal");
-            Esperar(() => wPestanas.Tabs.Cast<UltraTab>().All(t => t.Enabled));
+            Esperar(() => wPestanas.Tabs.Cast<UltraTab>().All(t => t.Enabled) && !Campo<System.ComponentModel.BackgroundWorker>(wFormulario, "backgroundWorker1").IsBusy);
             return wFormulario;
         }
 
@@ -202,7 +202,7 @@ namespace AnalisisInformacion.Tests
                 ElegirAnios(2023, 2024);
                 Llamar(wFormulario, "cmdNuevoOrigenDatos_Click", null, EventArgs.Empty);
                 var wGrid = Control<UltraGrid>(wFormulario, "grdMonitorTallerExpertos");
-                Esperar(() => Control<UltraTabControl>(wFormulario, "uTabPrincipal").Tabs.Cast<UltraTab>().All(t => t.Enabled));
+                Esperar(() => !Campo<System.ComponentModel.BackgroundWorker>(wFormulario, "backgroundWorker2").IsBusy);
                 Assert.Equal(5, wGrid.Rows.Count);
 
                 // Guardar como: se da el nombre al dialogo; si luego no hay programa que abra el .xls, se cierra el aviso.
