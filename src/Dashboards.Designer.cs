@@ -88,9 +88,10 @@ namespace AnalisisInformacion
 
         /// <summary>
         /// Adds the columns of a space-separated list, in order. A bare name is a string column;
-        /// "name:int", "name:decimal", "name:DateTime" and "name:object" give the other types.
+        /// "name:int", "name:decimal", "name:DateTime", "name:bool" and "name:object" give the other types.
+        /// The program's other typed DataSets build their tables with it too.
         /// </summary>
-        private static void AgregarColumnas(DataTable pTabla, string pColumnas)
+        internal static void AgregarColumnas(DataTable pTabla, string pColumnas)
         {
             foreach (string columna in pColumnas.Split(new[] { ' ', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
             {
@@ -103,6 +104,7 @@ namespace AnalisisInformacion
                         case "int": tipo = typeof(int); break;
                         case "decimal": tipo = typeof(decimal); break;
                         case "DateTime": tipo = typeof(DateTime); break;
+                        case "bool": tipo = typeof(bool); break;
                         case "object": tipo = typeof(object); break;
                         default: throw new ArgumentException("Tipo de columna desconocido: " + columna);
                     }

@@ -6,8 +6,7 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
 {
     /// <summary>
     /// Base de las tablas tipadas de dsDatos y dsReporteComisiones: crea las columnas de una lista
-    /// separada por espacios ("nombre" es texto; "nombre:int", "nombre:decimal", "nombre:bool" y
-    /// "nombre:object" dan los otros tipos), crea filas del tipo TFila (DataRow sin pCrearFila) y permite recorrerlas con
+    /// separada por espacios (Dashboards.AgregarColumnas), crea filas del tipo TFila (DataRow sin pCrearFila) y permite recorrerlas con
     /// foreach.
     /// </summary>
     public class TablaTipada<TFila> : DataTable, IEnumerable where TFila : DataRow
@@ -17,23 +16,7 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
         protected TablaTipada(string pNombre, string pColumnas, Func<DataRowBuilder, TFila> pCrearFila) : base(pNombre)
         {
             crearFila = pCrearFila;
-            foreach (string columna in pColumnas.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
-            {
-                string[] partes = columna.Split(':');
-                Type tipo = typeof(string);
-                if (partes.Length > 1)
-                {
-                    switch (partes[1])
-                    {
-                        case "int": tipo = typeof(int); break;
-                        case "decimal": tipo = typeof(decimal); break;
-                        case "bool": tipo = typeof(bool); break;
-                        case "object": tipo = typeof(object); break;
-                        default: throw new ArgumentException("Tipo de columna desconocido: " + columna);
-                    }
-                }
-                Columns.Add(partes[0], tipo);
-            }
+            Dashboards.AgregarColumnas(this, pColumnas);
         }
 
         public int Count { get { return Rows.Count; } }

@@ -42,22 +42,7 @@ namespace AnalisisInformacion.EstadisticasExpertos
         internal static DataTable Tabla(string pNombre, string pColumnas)
         {
             DataTable tabla = new DataTable(pNombre);
-            foreach (string columna in pColumnas.Split(new[] { ' ', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
-            {
-                string[] partes = columna.Split(':');
-                Type tipo = typeof(string);
-                if (partes.Length > 1)
-                {
-                    switch (partes[1])
-                    {
-                        case "int": tipo = typeof(int); break;
-                        case "decimal": tipo = typeof(decimal); break;
-                        case "object": tipo = typeof(object); break;
-                        default: throw new ArgumentException("Tipo de columna desconocido: " + columna);
-                    }
-                }
-                tabla.Columns.Add(partes[0], tipo);
-            }
+            Dashboards.AgregarColumnas(tabla, pColumnas);
             return tabla;
         }
     }
