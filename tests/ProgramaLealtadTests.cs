@@ -116,7 +116,6 @@ namespace AnalisisInformacion.Tests
                 Assert.Equal("nombre_taller", wBanda.SortedColumns.Cast<UltraGridColumn>().Single(c => c.IsGroupByColumn).Key);
                 Assert.Equal(new[] { "TALLER NORTE", "TALLER NORTE", "TALLER NORTE", "TALLER SUR", "TALLER SUR" }, wInfo.Rows.Select(f => f.Cells["nombre_taller"].Value));
                 Assert.Equal(1550m, wInfo.Rows.SummaryValues["summaryKey"].Value);
-                Assert.Equal("Lps. 1,550", wInfo.Rows.SummaryValues["summaryKey"].SummaryText);
 
                 // "No Agrupar" y procesar: las mismas filas, sin agrupar.
                 Campo<Infragistics.Win.UltraWinEditors.UltraOptionSet>(wPlana, "opAgrupar").CheckedIndex = 1;

@@ -197,18 +197,34 @@ namespace AnalisisInformacion.Tests
             }
         }
 
+        /// <summary>Las filas que muestra el grid: las de los niveles abiertos, con los textos de sus celdas.</summary>
+        static string[] Mostradas(DataGridView pVista)
+        {
+            Application.DoEvents();
+            return pVista.Rows.Cast<DataGridViewRow>().Select(r => r.Tag?.GetType().GetField("Textos")?.GetValue(r.Tag) is string[] t
+                ? string.Join(" ", t) : Convert.ToString(r.Cells["nombrevendedor"].Value)).ToArray();
+        }
+
         [Fact]
-        public void UnClicEnUnaFilaLaExpandeYOtroLaContrae()
+        public void UnClicAbreElNivelDeAbajoHastaLasFacturasYOtroLoCierra()
         {
             using (var wBase = new BaseDatosPrueba())
             using (var wFormulario = Abrir(wBase))
             {
                 Llamar(wFormulario, "cmdCargarDatos_Click");
-                var wFila = Campo<UltraGrid>(wFormulario, "gridVendedor").Rows[0];
-                Llamar(wFormulario, "gridVendedor_ClickCell", null, new ClickCellEventArgs(wFila.Cells["nombrevendedor"]));
-                Assert.True(wFila.Expanded);
-                Llamar(wFormulario, "gridVendedor_ClickCell", null, new ClickCellEventArgs(wFila.Cells["nombrevendedor"]));
-                Assert.False(wFila.Expanded);
+                var wVista = (DataGridView)typeof(UltraGrid).GetField("vista", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Campo<UltraGrid>(wFormulario, "gridVendedor"));
+                Action<string> wClic = t => typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(wVista, new object[] { new DataGridViewCellEventArgs(0, Array.FindIndex(Mostradas(wVista), m => m.StartsWith(t))) });
+                wClic("ANA LOPEZ");
+                wClic("CON COMISION");
+                var wFilas = Mostradas(wVista);
+                Assert.Contains(wFilas, m => m.StartsWith("F1 ") && m.Contains("1,500"));
+                Assert.Contains(wFilas, m => m.StartsWith("F5 ") && m.Contains("Juan Taller"));
+                Assert.DoesNotContain(wFilas, m => m.StartsWith("F2 "));
+                wClic("CON COMISION");
+                Assert.DoesNotContain(Mostradas(wVista), m => m.StartsWith("F1 "));
+                wClic("ANA LOPEZ");
+                Assert.Equal(2, Mostradas(wVista).Length);
             }
         }
     }

@@ -83,7 +83,7 @@ namespace DevExpress.Utils.Win
 
 namespace DevExpress.LookAndFeel
 {
-    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, WindowsXP, Skin }
+    public enum LookAndFeelStyle { Flat }
 
     public class UserLookAndFeel
     {

@@ -57,7 +57,10 @@ namespace Infragistics.Win
         public object DataValue { get; set; }
         public string DisplayText { get; set; }
         public object Tag { get; set; }
-        public System.Windows.Forms.CheckState CheckState { get; set; }
+        private System.Windows.Forms.CheckState marca;
+        /// <summary>Told when the check state changes (a checked-list combo shows its ticked items' texts).</summary>
+        internal Action AlCambiarMarca;
+        public System.Windows.Forms.CheckState CheckState { get => marca; set { marca = value; AlCambiarMarca?.Invoke(); } }
         public override string ToString() { return DisplayText ?? Convert.ToString(DataValue); }
     }
 }

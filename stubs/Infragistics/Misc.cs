@@ -124,15 +124,6 @@ namespace Infragistics.Win.UltraWinStatusBar
 
     public class MarqueeInfo { public MarqueeStyle MarqueeStyle { get; set; } }
 
-    public class ProgressBarInfo
-    {
-        internal UltraStatusPanel Panel;
-        private int valor, maximo = 100;
-        public int Minimum { get; set; }
-        public int Maximum { get => maximo; set { maximo = value; Panel?.Refrescar(); } }
-        public int Value { get => valor; set { valor = value; Panel?.Refrescar(); } }
-    }
-
     /// <summary>A panel of the status bar: a label, with a progress bar beside it in the progress styles.</summary>
     public class UltraStatusPanel
     {
@@ -146,7 +137,6 @@ namespace Infragistics.Win.UltraWinStatusBar
 
         public UltraStatusPanel()
         {
-            ProgressBarInfo = new ProgressBarInfo { Panel = this };
             // The strip disposes its items; Mono fails when a hosted control is finalized instead.
             GC.SuppressFinalize(Barra);
         }
@@ -157,7 +147,6 @@ namespace Infragistics.Win.UltraWinStatusBar
         public PanelSizingMode SizingMode { get => modoTamanio; set { modoTamanio = value; Refrescar(); } }
         public int Width { get => ancho; set { ancho = value; Refrescar(); } }
         public MarqueeInfo MarqueeInfo { get; } = new MarqueeInfo();
-        public ProgressBarInfo ProgressBarInfo { get; }
         public object Tag { get; set; }
 
         /// <summary>Shows the panel's state; marshalled to the bar's thread when set from a worker.</summary>
@@ -172,9 +161,6 @@ namespace Infragistics.Win.UltraWinStatusBar
             if (!Etiqueta.AutoSize) Etiqueta.Width = ancho;
             Barra.Visible = progreso;
             Barra.Style = estilo == PanelStyle.IndeterminateProgress ? ProgressBarStyle.Marquee : ProgressBarStyle.Blocks;
-            Barra.Minimum = ProgressBarInfo.Minimum;
-            Barra.Maximum = Math.Max(ProgressBarInfo.Minimum, ProgressBarInfo.Maximum);
-            Barra.Value = Math.Min(Barra.Maximum, Math.Max(Barra.Minimum, ProgressBarInfo.Value));
         }
     }
 
@@ -183,9 +169,7 @@ namespace Infragistics.Win.UltraWinStatusBar
         private readonly UltraStatusBar owner;
         internal UltraStatusPanelsCollection(UltraStatusBar pOwner) { owner = pOwner; }
 
-        public UltraStatusPanel this[string pKey] { get { foreach (var panel in this) if (panel.Key == pKey) return panel; return null; } }
         public void AddRange(UltraStatusPanel[] pPaneles) { foreach (var panel in pPaneles) Add(panel); }
-        public UltraStatusPanel Add(string pKey) { var panel = new UltraStatusPanel { Key = pKey }; Add(panel); return panel; }
 
         protected override void InsertItem(int pIndice, UltraStatusPanel pPanel) { base.InsertItem(pIndice, pPanel); owner.Reconstruir(); }
         protected override void RemoveItem(int pIndice) { base.RemoveItem(pIndice); owner.Reconstruir(); }

@@ -1,7 +1,8 @@
 // Stand-in for the Infragistics chart (Infragistics.Win.UltraWinChart and the Infragistics.UltraChart.*
 // namespaces, Infragistics NetAdvantage for Windows Forms). Written from the program's calls. The chart
-// is a plain control that keeps its type, data source (DataBind keeps the bound table), titles, legend
-// and axis settings so they can be read back, and draws only its top title and the bound table's size.
+// is a plain control that keeps its type, data source (setting it or DataBind keeps the bound table), titles,
+// legend and axis settings so they can be read back, and draws only its top title and the series and
+// points of the bound table (a row a series, a numeric column a point; swapped, the other way round).
 // The designer-only appearance settings are kept as plain objects.
 using System;
 using System.Collections.Generic;
@@ -22,7 +23,7 @@ namespace Infragistics.UltraChart.Shared.Styles
     public enum TextOrientation { Horizontal, VerticalLeftFacing, VerticalRightFacing, Custom }
     public enum PaintElementType { None, Solid, Gradient, Hatch, Texture, Image }
     public enum ColorModels { LinearRange, CustomLinear, CustomSkin, PureRandom, Grayscale }
-    public enum ColorScaling { None, Increasing, Decreasing, Oscillating, Random, Exponential, Median, Series, SeriesBased, SeriesPalette }
+    public enum ColorScaling { Increasing, Exponential, Median, Series, SeriesBased, SeriesPalette }
     public enum LineCapStyle { NoAnchor, Flat, Round, Triangle, ArrowAnchor }
 }
 
@@ -119,7 +120,8 @@ namespace Infragistics.Win.UltraWinChart
         private readonly UltraChart owner;
         internal ChartData(UltraChart pOwner) { owner = pOwner; }
 
-        public bool SwapRowsAndColumns { get; set; }
+        private bool cambiarEjes;
+        public bool SwapRowsAndColumns { get => cambiarEjes; set { cambiarEjes = value; owner.Refrescar(); } }
         public string DataMember { get; set; }
         public void ResetSwapRowsAndColumns() { SwapRowsAndColumns = false; }
         public void DataBind() { owner.DataBind(); }
@@ -211,7 +213,9 @@ namespace Infragistics.Win.UltraWinChart
         }
 
         public ChartType ChartType { get => tipo; set { tipo = value; Refrescar(); } }
-        public object DataSource { get; set; }
+        private object origen;
+        /// <summary>Setting it binds the chart, as DataBind does.</summary>
+        public object DataSource { get => origen; set { origen = value; DataBind(); } }
         public string DataMember { get; set; }
         /// <summary>The table kept by the last DataBind (null if the source gave none).</summary>
         public DataTable BoundTable { get; private set; }
@@ -262,8 +266,19 @@ namespace Infragistics.Win.UltraWinChart
         {
             base.OnPaint(e);
             string titulo = TitleTop.Visible ? TitleTop.Text : "";
-            string detalle = BoundTable == null || BoundTable.Rows.Count == 0 ? EmptyChartText
-                : ChartType + ": " + BoundTable.Rows.Count + " x " + BoundTable.Columns.Count;
+            // A row is a series (named by its first text column) and a numeric column a point; swapped, the other way round.
+            var filas = new List<string>();
+            var numericas = new List<string>();
+            DataColumn nombre = null;
+            if (BoundTable != null)
+                foreach (DataColumn c in BoundTable.Columns)
+                    if (c.DataType == typeof(string)) nombre = nombre ?? c;
+                    else if (c.DataType != typeof(DateTime) && c.DataType != typeof(bool)) numericas.Add(c.Caption);
+            if (BoundTable != null)
+                foreach (DataRow r in BoundTable.Rows) filas.Add(nombre == null ? (filas.Count + 1).ToString() : Convert.ToString(r[nombre]));
+            string detalle = filas.Count == 0 ? EmptyChartText
+                : ChartType + "\nseries: " + string.Join(", ", Data.SwapRowsAndColumns ? numericas : filas)
+                + "\npoints: " + string.Join(", ", Data.SwapRowsAndColumns ? filas : numericas);
             using (var formato = new StringFormat { Alignment = StringAlignment.Center })
             {
                 e.Graphics.DrawString(titulo, TitleTop.Font ?? Font, SystemBrushes.ControlText, new RectangleF(0, 4, Width, Height), formato);

@@ -171,7 +171,6 @@ namespace Infragistics.Win.UltraWinEditors
         public string NullText { get; set; }
         public Appearance Appearance { get => apariencia; set { apariencia = value; Apariencias.Aplicar(cboLista, value); } }
         public event EventHandler ValueChanged;
-        public event EventHandler SelectionChanged;
 
         private bool ConMarcas => CheckedListSettings != null && CheckedListSettings.CheckBoxStyle != CheckStyle.None;
 
@@ -182,7 +181,6 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         public ValueListItem SelectedItem { get => cboLista.SelectedItem as ValueListItem; set => cboLista.SelectedItem = value; }
-        public int SelectedIndex { get => cboLista.SelectedIndex; set => cboLista.SelectedIndex = value; }
 
         /// <summary>The chosen item's DataValue, the typed text when no item matches, or for checked lists
         /// (EditorValueSource CheckedItems) the list of checked DataValues.</summary>
@@ -250,6 +248,7 @@ namespace Infragistics.Win.UltraWinEditors
             object valor = ConMarcas ? null : Value;
             cboLista.Items.Clear();
             cboLista.Items.AddRange(Items.Cast<object>().ToArray());
+            foreach (var item in Items) item.AlCambiarMarca = MostrarMarcados;
             var elegido = Items.FirstOrDefault(i => valor != null && Iguales(i.DataValue, valor));
             if (elegido != null) cboLista.SelectedItem = elegido;
             cargando = false;
@@ -265,7 +264,6 @@ namespace Infragistics.Win.UltraWinEditors
         private void AlCambiarValor()
         {
             ValueChanged?.Invoke(this, EventArgs.Empty);
-            SelectionChanged?.Invoke(this, EventArgs.Empty);
         }
 
         private static bool Iguales(object pA, object pB) => Equals(pA, pB) || (pA != null && pB != null && pA.ToString() == pB.ToString());

@@ -224,7 +224,6 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridColumn this[string pClave] => Buscar(pClave) ?? throw new ArgumentException("Key not found: " + pClave);
         public int IndexOf(string pClave) => Lista.FindIndex(c => string.Equals(c.Key, pClave, StringComparison.OrdinalIgnoreCase));
         public int IndexOf(UltraGridColumn pColumna) => Lista.IndexOf(pColumna);
-        public bool Exists(string pClave) => IndexOf(pClave) >= 0;
         internal UltraGridColumn Buscar(string pClave) { int i = IndexOf(pClave); return i < 0 ? null : Lista[i]; }
         public void AddRange(object[] pColumnas) { foreach (UltraGridColumn c in pColumnas) Agregar(c); }
         public UltraGridColumn Add(string pClave) => Agregar(new UltraGridColumn(pClave));
@@ -313,8 +312,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class RowLayoutColumnInfo
     {
         public RowLayoutColumnInfo() { }
-        public RowLayoutColumnInfo(RowLayoutColumnInfoContext pContexto, string pClave, int pIndice, DefaultableBoolean pOculto) { Context = pContexto; Key = pClave; }
-        public RowLayoutColumnInfoContext Context { get; set; }
+        public RowLayoutColumnInfo(RowLayoutColumnInfoContext pContexto, string pClave, int pIndice, DefaultableBoolean pOculto) { Key = pClave; }
         public string Key { get; set; }
         public int OriginX { get; set; }
         public int OriginY { get; set; }
@@ -322,8 +320,6 @@ namespace Infragistics.Win.UltraWinGrid
         public int SpanY { get; set; }
         public int LabelSpan { get; set; }
         public Size PreferredCellSize { get; set; }
-        public Size PreferredLabelSize { get; set; }
-        public UltraGridGroup ParentGroup { get; set; }
     }
 
     public class RowLayout
@@ -371,9 +367,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal SortedColumnsCollection(UltraGridBand pBanda) { banda = pBanda; }
         public int Count => Lista.Count;
         public UltraGridColumn this[int pIndice] => Lista[pIndice];
-        public int Add(string pClave, bool pDescendente) => Add(banda.Columns[pClave], pDescendente, false);
         public int Add(string pClave, bool pDescendente, bool pAgrupar) => Add(banda.Columns[pClave], pDescendente, pAgrupar);
-        public int Add(UltraGridColumn pColumna, bool pDescendente) => Add(pColumna, pDescendente, false);
         public int Add(UltraGridColumn pColumna, bool pDescendente, bool pAgrupar)
         {
             pColumna.IsGroupByColumn = pAgrupar;
@@ -457,7 +451,6 @@ namespace Infragistics.Win.UltraWinGrid
         public int Count => Lista.Count;
         public SummarySettings this[int pIndice] => Lista[pIndice];
         public SummarySettings this[string pClave] => Lista.Find(s => string.Equals(s.Key, pClave, StringComparison.OrdinalIgnoreCase)) ?? throw new ArgumentException("Key not found: " + pClave);
-        public bool Exists(string pClave) => Lista.Exists(s => string.Equals(s.Key, pClave, StringComparison.OrdinalIgnoreCase));
         public SummarySettings Add(SummaryType pTipo, UltraGridColumn pColumna) => Add(null, pTipo, pColumna);
         /// <summary>A summary with no column: only its DisplayFormat text is shown.</summary>
         public SummarySettings Add(string pClave) => Add(pClave, SummaryType.Formula, null);
@@ -481,7 +474,6 @@ namespace Infragistics.Win.UltraWinGrid
         internal SummaryValue(SummarySettings pSumario, RowsCollection pFilas) { SummarySettings = pSumario; filas = pFilas; }
         public SummarySettings SummarySettings { get; }
         public object Value => SummarySettings.Calcular(filas);
-        public string SummaryText => SummarySettings.Texto(Value);
     }
 
     public class SummaryValuesCollection : IEnumerable<SummaryValue>
@@ -512,7 +504,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         public void Refresh(RefreshRow pAccion)
         {
-            if (pAccion == RefreshRow.FireInitializeRow && padre == null) grid.DispararInitializeRow(true);
             grid.MarcarVista();
         }
         public void ExpandAll(bool pRecursivo) { if (padre == null) grid?.AbrirGrupos(true); foreach (var f in this) if (pRecursivo) f.ExpandAll(); else f.Expanded = true; }
@@ -580,7 +571,6 @@ namespace Infragistics.Win.UltraWinGrid
         public bool IsExpanded => Expanded;
         public bool Selected { get; set; }
         public ChildBandsCollection ChildBands => new ChildBandsCollection(this, grid);
-        public bool HasChild() { foreach (var c in ChildBands) if (c.Rows.Count > 0) return true; return false; }
         internal UltraGridCell Celda(UltraGridColumn c) { if (!celdas.TryGetValue(c, out var x)) celdas[c] = x = new UltraGridCell(this, c, grid); return x; }
 
         public void ExpandAll() { Expanded = true; foreach (var c in ChildBands) foreach (var f in c.Rows) f.ExpandAll(); }
@@ -611,7 +601,6 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridCell this[int pIndice] => fila.Celda(fila.Band.Columns[pIndice]);
         public UltraGridCell this[string pClave] => fila.Celda(fila.Band.Columns[pClave]);
         public UltraGridCell this[UltraGridColumn pColumna] => fila.Celda(pColumna);
-        public bool Exists(string pClave) => fila.Band.Columns.Exists(pClave);
         public IEnumerator<UltraGridCell> GetEnumerator()
         {
             var lista = new List<UltraGridCell>();

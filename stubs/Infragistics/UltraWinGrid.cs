@@ -23,13 +23,13 @@ namespace Infragistics.Win.UltraWinGrid
     public enum ViewStyle { SingleBand, MultiBand }
     public enum ViewStyleBand { Vertical, Horizontal, OutlookGroupBy }
     [Flags] public enum SummaryDisplayAreas { Default = 0, None = 1, Top = 2, TopFixed = 4, Bottom = 8, BottomFixed = 16, GroupByRowsFooter = 32, InGroupByRows = 64 }
-    public enum HeaderClickAction { Default, Select, SortSingle, SortMulti, ExternalSortSingle, ExternalSortMulti }
+    public enum HeaderClickAction { Default, SortMulti }
     public enum ShowBandLabels { Default, All, None, AllExceptFirst }
-    public enum ColumnStyle { Default, Edit, Button, EditButton, CheckBox, DropDown, DropDownList, Date, Integer, Double, Currency }
+    public enum ColumnStyle { Default, Button }
     public enum RowLayoutStyle { None, ColumnLayout, GroupLayout }
     public enum RowLayoutColumnInfoContext { Column, Group }
     public enum CellClickAction { Default, Edit, RowSelect, CellSelect, EditAndSelectText }
-    public enum AllowAddNew { Default, No, Yes, TemplateOnBottom, TemplateOnTop, FixedAddRowOnTop, FixedAddRowOnBottom }
+    public enum AllowAddNew { Default, No }
     public enum Nullable { Automatic, Null, EmptyString, Nothing, Disallow }
     public enum CellDisplayStyle { Default, FormattedText, PlainText, FullEditorDisplay }
     public enum UltraComboStyle { DropDown, DropDownList }
@@ -41,7 +41,6 @@ namespace Infragistics.Win.UltraWinGrid
     public delegate void ClickCellEventHandler(object sender, ClickCellEventArgs e);
     public delegate void DoubleClickCellEventHandler(object sender, DoubleClickCellEventArgs e);
     public delegate void InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e);
-    public delegate void InitializeRowEventHandler(object sender, InitializeRowEventArgs e);
     public delegate void SummaryValueChangedEventHandler(object sender, SummaryValueChangedEventArgs e);
 
     public class CellEventArgs : EventArgs
@@ -55,12 +54,6 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public InitializeLayoutEventArgs(UltraGridLayout pLayout) { Layout = pLayout; }
         public UltraGridLayout Layout { get; }
-    }
-    public class InitializeRowEventArgs : EventArgs
-    {
-        public InitializeRowEventArgs(UltraGridRow pRow, bool pReInitialize) { Row = pRow; ReInitialize = pReInitialize; }
-        public UltraGridRow Row { get; }
-        public bool ReInitialize { get; }
     }
     public class SummaryValueChangedEventArgs : EventArgs
     {
@@ -109,7 +102,7 @@ namespace Infragistics.Win.UltraWinGrid
             Controls.Add(pie);
             Controls.Add(titulo);
             vista.CellContentClick += (s, e) => { var c = CeldaVista(e.RowIndex, e.ColumnIndex); if (c != null && c.Column.Style == ColumnStyle.Button) if (Activos) ClickCellButton?.Invoke(this, new CellEventArgs(c)); };
-            vista.CellClick += (s, e) => { if (e.RowIndex >= 0 && vista.Rows[e.RowIndex].Tag is Grupo g) { if (!gruposAlternados.Remove(g.Ruta)) gruposAlternados.Add(g.Ruta); MarcarVista(); return; } var c = CeldaVista(e.RowIndex, e.ColumnIndex); if (c != null && Activos) ClickCell?.Invoke(this, new ClickCellEventArgs(c)); };
+            vista.CellClick += (s, e) => { if (e.RowIndex >= 0 && vista.Rows[e.RowIndex].Tag is Grupo g) { if (!gruposAlternados.Remove(g.Ruta)) gruposAlternados.Add(g.Ruta); MarcarVista(); return; } var c = CeldaVista(e.RowIndex, e.ColumnIndex) ?? CeldaHijo(e.RowIndex); if (c != null && Activos) ClickCell?.Invoke(this, new ClickCellEventArgs(c)); };
             vista.CellDoubleClick += (s, e) => { var c = CeldaVista(e.RowIndex, e.ColumnIndex); if (c != null && Activos) DoubleClickCell?.Invoke(this, new DoubleClickCellEventArgs(c)); };
             vista.CellValueChanged += (s, e) => { var c = fijandoValor ? null : CeldaVista(e.RowIndex, e.ColumnIndex); if (c != null && Activos) AfterCellUpdate?.Invoke(this, new CellEventArgs(c)); pie.Invalidate(); };
             vista.CellBeginEdit += (s, e) => { var c = CeldaVista(e.RowIndex, e.ColumnIndex); if (c != null && !c.Editable) e.Cancel = true; };
@@ -133,7 +126,6 @@ namespace Infragistics.Win.UltraWinGrid
         public RowsCollection Rows { get { Asegurar(); return new RowsCollection(this, DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null, Lista, null); } }
 
         public event InitializeLayoutEventHandler InitializeLayout;
-        public event InitializeRowEventHandler InitializeRow;
         public event CellEventHandler ClickCellButton;
         public event CellEventHandler AfterCellUpdate;
         public event ClickCellEventHandler ClickCell;
@@ -180,7 +172,6 @@ namespace Infragistics.Win.UltraWinGrid
             listaNotificada = Lista as IBindingList;
             if (listaNotificada != null) listaNotificada.ListChanged += Lista_ListChanged;
             if (Activos) InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
-            DispararInitializeRow(false);
             MarcarVista();
         }
 
@@ -194,17 +185,12 @@ namespace Infragistics.Win.UltraWinGrid
                 DisplayLayout.RehacerColumnas(Lista);
                 MarcarVista();
             }
+            else if (vista.DataSource != Lista) MarcarVista(); // rows shown unbound (grouped or with children open) are laid out again
             else if (!piePendiente && pie.IsHandleCreated)
             {
                 piePendiente = true;
                 pie.BeginInvoke((MethodInvoker)(() => { piePendiente = false; pie.Invalidate(); }));
             }
-        }
-
-        internal void DispararInitializeRow(bool pReinicio)
-        {
-            if (InitializeRow == null || !EventManager.AllEventsEnabled) return;
-            foreach (UltraGridRow fila in Rows) InitializeRow(this, new InitializeRowEventArgs(fila, pReinicio));
         }
 
         private bool Activos => EventManager.AllEventsEnabled;
@@ -398,7 +384,16 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>A row of a child band shown under its expanded parent: the texts of its visible cells (or the band's captions), in boxes.</summary>
-        private class Hijo { public string[] Textos; public int[] Anchos; public bool[] Derecha; public int Nivel; public bool Encabezado; }
+        private class Hijo { public string[] Textos; public int[] Anchos; public bool[] Derecha; public int Nivel; public bool Encabezado; public UltraGridCell[] Celdas; }
+
+        /// <summary>The cell of a painted child row whose box is under the mouse (its first box when none is), or null for other rows.</summary>
+        private UltraGridCell CeldaHijo(int pFila)
+        {
+            if (pFila < 0 || !(vista.Rows[pFila].Tag is Hijo h) || h.Celdas == null || h.Celdas.Length == 0) return null;
+            int x = vista.PointToClient(MousePosition).X - (vista.RowHeadersVisible ? vista.RowHeadersWidth : 0) - h.Nivel * 20 + vista.HorizontalScrollingOffset, i = 0;
+            while (i < h.Celdas.Length - 1 && x >= h.Anchos[i]) x -= h.Anchos[i++];
+            return h.Celdas[x < 0 ? 0 : i];
+        }
 
         /// <summary>Under an expanded row, for each child band with rows: a caption row, then each child row (and, if expanded, its own children).</summary>
         private void AgregarHijos(UltraGridRow pFila, int pNivel)
@@ -411,7 +406,7 @@ namespace Infragistics.Win.UltraWinGrid
                 columnas.Sort((a, b) => a.Header.VisiblePosition != b.Header.VisiblePosition ? a.Header.VisiblePosition.CompareTo(b.Header.VisiblePosition) : a.Index.CompareTo(b.Index));
                 var titulos = new Hijo { Textos = columnas.ConvertAll(c => c.Header.Caption).ToArray(), Nivel = pNivel, Encabezado = true };
                 titulos.Derecha = columnas.ConvertAll(c => Alineacion(c.CellAppearance.TextHAlign, c.DataType) == DataGridViewContentAlignment.MiddleRight).ToArray();
-                var hijos = filas.ConvertAll(f => new Hijo { Textos = columnas.ConvertAll(c => f.Cells[c].Text).ToArray(), Derecha = titulos.Derecha, Nivel = pNivel });
+                var hijos = filas.ConvertAll(f => new Hijo { Textos = columnas.ConvertAll(c => f.Cells[c].Text).ToArray(), Derecha = titulos.Derecha, Nivel = pNivel, Celdas = columnas.ConvertAll(c => f.Cells[c]).ToArray() });
                 titulos.Anchos = new int[columnas.Count];
                 for (int i = 0; i < columnas.Count; i++)
                     foreach (var h in hijos.Prepend(titulos)) titulos.Anchos[i] = Math.Max(titulos.Anchos[i], TextRenderer.MeasureText(h.Textos[i], vista.Font).Width + 8);
@@ -480,7 +475,7 @@ namespace Infragistics.Win.UltraWinGrid
                     if (dc != null && dc.Visible) { r = grid.vista.GetColumnDisplayRectangle(dc.Index, true); r = new Rectangle(r.X, 0, r.Width, Height); if (r.Width == 0) continue; }
                     libre = Math.Max(libre, r.Right);
                     var flags = TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | (s.Appearance.TextHAlign == HAlign.Left ? TextFormatFlags.Left : TextFormatFlags.Right);
-                    TextRenderer.DrawText(e.Graphics, valor.SummaryText, Font, r, ForeColor, flags);
+                    TextRenderer.DrawText(e.Graphics, valor.SummarySettings.Texto(valor.Value), Font, r, ForeColor, flags);
                 }
             }
         }

@@ -13,7 +13,7 @@ using Infragistics.Win.UltraWinTabs;
 
 namespace Infragistics.Win.UltraWinTabs
 {
-    public enum TabOrientation { Default, TopLeft, TopRight, BottomLeft, BottomRight, LeftTop, LeftBottom, RightTop, RightBottom }
+    public enum TabOrientation { Default, BottomLeft, BottomRight, LeftTop, LeftBottom }
     public enum TabLayoutStyle { Default, SingleRowAutoSize, SingleRowFixed, SingleRowSizeToFit, MultiRowAutoSize, MultiRowSizeToFit, Wrapped }
     public enum MultiRowSelectionStyle { Default, MaintainRowOrder, Appearance3D }
 }
@@ -31,9 +31,8 @@ namespace Infragistics.Win.UltraWinTabControl
 
     public class SelectedTabChangedEventArgs : EventArgs
     {
-        public SelectedTabChangedEventArgs(UltraTab pTab, UltraTab pPrevia) { Tab = pTab; PreviousSelectedTab = pPrevia; }
+        public SelectedTabChangedEventArgs(UltraTab pTab) { Tab = pTab; }
         public UltraTab Tab { get; }
-        public UltraTab PreviousSelectedTab { get; }
     }
 
     public delegate void SelectedTabChangingEventHandler(object sender, SelectedTabChangingEventArgs e);
@@ -69,7 +68,6 @@ namespace Infragistics.Win.UltraWinTabControl
         public bool Visible { get => visible; set { visible = value; Owner?.RefrescarBotones(); } }
         public string ToolTipText { get => ayuda; set { ayuda = value; Owner?.RefrescarBotones(); } }
         public Appearance Appearance { get; set; }
-        public bool Selected => Owner != null && Owner.SelectedTab == this;
 
         public UltraTabPageControl TabPage
         {
@@ -84,7 +82,6 @@ namespace Infragistics.Win.UltraWinTabControl
         internal UltraTabsCollection(UltraTabControl pOwner) { owner = pOwner; }
 
         public UltraTab this[string pKey] { get { foreach (var tab in this) if (tab.Key == pKey) return tab; return null; } }
-        public bool Exists(string pKey) => this[pKey] != null;
         public UltraTab Add(string pKey, string pText) { var tab = new UltraTab(pKey, pText); Add(tab); return tab; }
         public UltraTab Add(string pKey) => Add(pKey, pKey);
         public void AddRange(UltraTab[] pTabs) { foreach (var tab in pTabs) Add(tab); }
@@ -166,10 +163,9 @@ namespace Infragistics.Win.UltraWinTabControl
             var cambiando = new SelectedTabChangingEventArgs(pTab);
             SelectedTabChanging?.Invoke(this, cambiando);
             if (cambiando.Cancel) { activa = seleccionada; return; }
-            var previa = seleccionada;
             seleccionada = activa = pTab;
             MostrarPagina();
-            SelectedTabChanged?.Invoke(this, new SelectedTabChangedEventArgs(pTab, previa));
+            SelectedTabChanged?.Invoke(this, new SelectedTabChangedEventArgs(pTab));
         }
 
         internal void AlAgregar(UltraTab pTab)

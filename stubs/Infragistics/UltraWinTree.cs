@@ -71,7 +71,6 @@ namespace Infragistics.Win.UltraWinTree
 
         public new TreeNodesCollection Nodes { get; }
         public TreeOverride Override { get; }
-        public UltraTreeNode ActiveNode { get => SelectedNode as UltraTreeNode; set => SelectedNode = value; }
         public new event NodeEventHandler AfterCheck;
 
         protected override void OnAfterCheck(TreeViewEventArgs e)
