@@ -482,8 +482,7 @@ namespace AnalisisInformacion
             string c_sin_porciento = "";
 
             if (columnaporciento.ColumnName.Length > 0 && columnaporciento.ColumnName.Contains("%") && rowconporciento[columnaporciento] == DBNull.Value)
-              if (columnaporciento.ColumnName.Length > 4)
-                if (columnaporciento.ColumnName.Substring(0, 4) != "%Acu")
+              if (!columnaporciento.ColumnName.StartsWith("%Acu", StringComparison.Ordinal))
                   {
                   // Dropping the leading "%" gives the name of the value column this percentage
                   // belongs to.

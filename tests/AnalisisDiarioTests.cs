@@ -292,17 +292,18 @@ namespace AnalisisInformacion.Tests
                 using (var wFormulario = Abrir(wBase, "ultraTabPageControl1"))
                 {
                     string wArchivo = Path.Combine(Path.GetTempPath(), "diarias_" + Guid.NewGuid().ToString("N") + ".xls");
-                    // El cuadro de guardar: se escribe el nombre y se pulsa su botón Guardar.
+                    // El cuadro de guardar: se escribe el nombre y se pulsa su botón Guardar; luego se cierra
+                    // el aviso de error que sale si el sistema no abre el archivo.
+                    Timer wAviso = null;
                     using (ResponderDialogo(d =>
                     {
                         var wControles = Descendientes(d).ToList();
                         wControles.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = wArchivo;
                         wControles.OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                        wAviso = ResponderDialogo(m => m.Close());
                     }))
-                    {
-                        try { Llamar(wFormulario, "cmdImportarExcel_Click"); }
-                        catch (TargetInvocationException ex) when (ex.InnerException is System.ComponentModel.Win32Exception) { } // sin programa asociado a .xls
-                    }
+                        Llamar(wFormulario, "cmdImportarExcel_Click");
+                    wAviso?.Dispose();
                     using (var wFlujo = File.OpenRead(wArchivo))
                     {
                         var wHoja = new HSSFWorkbook(wFlujo).GetSheetAt(0);

@@ -87,6 +87,23 @@ namespace AnalisisInformacion.Tests
             }
         }
 
+        [Fact]
+        public void ConLosMesesDeColumnasCadaPorcentajeEsLaParteDeSuColumna()
+        {
+            using (var wBase = new BaseDatosPrueba())
+            using (var wFormulario = Abrir(wBase, $@"
+                UPDATE analisis_informacion.dashboards SET mostrar_porcentaje_por_total_de_columna = true WHERE dashboardid = 117;
+                UPDATE analisis_informacion.dashboards_campos SET campo = 'mes', titulo_campo = 'Mes' WHERE dashboardid = 117 AND campo = 'anio';
+                INSERT INTO analisis_informacion.estadisticas_devoluciones (anio, mes, sucursal, motivo, subtotal) VALUES
+                ({Y}, 1, '01', 'DAÑADO', 30), ({Y}, 1, '01', 'ERROR', 10), ({Y}, 2, '02', 'ERROR', 5);", true, "Devoluciones"))
+            {
+                var wPivote = Pivote(wFormulario, "117");
+                // Enero: 30 y 10 de 40; febrero: 0 y 5 de 5.
+                Assert.Equal(new[] { 75m, 0m, 25m, 100m }, new[] { ("DAÑADO", "%1"), ("DAÑADO", "%2"), ("ERROR", "%1"), ("ERROR", "%2") }
+                    .Select(c => Convert.ToDecimal(Celda(wPivote, c.Item1, c.Item2))));
+            }
+        }
+
         [Theory]
         [InlineData("hasta", -1, 1, true, "txtAnioHasta")]       // hasta después de este año
         [InlineData("desde", -1, -2, true, "txtAnioDesde")]      // hasta antes que desde

@@ -164,93 +164,101 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
 		/// </summary>
 		private void cmdImportarExcel_Click(object sender, EventArgs e)
 		{
-			if (this.uTabPrincipal.SelectedTab == this.ultraTabPageControl1.Tab)
+			try
 			{
-				this.saveFileDialog1.FileName = "Analisis venta diaria";
-				if (this.saveFileDialog1.ShowDialog() == DialogResult.OK)
+				if (this.uTabPrincipal.SelectedTab == this.ultraTabPageControl1.Tab)
 				{
-					this.ultraGridExcelExporter1.Export(this.ultraGrid1, this.saveFileDialog1.FileName);
-					// This starts the saved file by its path, so it opens in whatever program the
-					// system associates with that file type.
-					Process process = new Process();
-					process.StartInfo.FileName = this.saveFileDialog1.FileName;
-					process.Start();
-					return;
-				}
-			}
-			else
-			{
-				if (this.uTabPrincipal.SelectedTab == this.ultraTabPageControl2.Tab)
-				{
-					this.saveFileDialog1.FileName = "Analisis venta por canal";
+					this.saveFileDialog1.FileName = "Analisis venta diaria";
 					if (this.saveFileDialog1.ShowDialog() == DialogResult.OK)
 					{
-						this.ultraGridExcelExporter1.Export(this.ultraGrid2, this.saveFileDialog1.FileName);
-						Process process2 = new Process();
-						process2.StartInfo.FileName = this.saveFileDialog1.FileName;
-						process2.Start();
+						this.ultraGridExcelExporter1.Export(this.ultraGrid1, this.saveFileDialog1.FileName);
+						// This starts the saved file by its path, so it opens in whatever program the
+						// system associates with that file type.
+						Process process = new Process();
+						process.StartInfo.FileName = this.saveFileDialog1.FileName;
+						process.Start();
 						return;
 					}
 				}
 				else
 				{
-					if (this.uTabPrincipal.SelectedTab == this.ultraTabPageControl3.Tab)
+					if (this.uTabPrincipal.SelectedTab == this.ultraTabPageControl2.Tab)
 					{
-						this.saveFileDialog1.FileName = "Analisis Ventas vrs Comisiones";
+						this.saveFileDialog1.FileName = "Analisis venta por canal";
 						if (this.saveFileDialog1.ShowDialog() == DialogResult.OK)
 						{
-							this.ultraGridExcelExporter1.Export(this.ultraGrid3, this.saveFileDialog1.FileName);
-							Process process3 = new Process();
-							process3.StartInfo.FileName = this.saveFileDialog1.FileName;
-							process3.Start();
+							this.ultraGridExcelExporter1.Export(this.ultraGrid2, this.saveFileDialog1.FileName);
+							Process process2 = new Process();
+							process2.StartInfo.FileName = this.saveFileDialog1.FileName;
+							process2.Start();
 							return;
 						}
 					}
 					else
 					{
-						if (this.uTabPrincipal.SelectedTab == this.tabPageVentasComisionesMensual.Tab)
+						if (this.uTabPrincipal.SelectedTab == this.ultraTabPageControl3.Tab)
 						{
-							this.saveFileDialog1.FileName = "Analisis Ventas vrs Comisiones Mensual";
+							this.saveFileDialog1.FileName = "Analisis Ventas vrs Comisiones";
 							if (this.saveFileDialog1.ShowDialog() == DialogResult.OK)
 							{
-								this.ultraGridExcelExporter1.Export(this.ultraGrid4, this.saveFileDialog1.FileName);
-								Process process4 = new Process();
-								process4.StartInfo.FileName = this.saveFileDialog1.FileName;
-								process4.Start();
+								this.ultraGridExcelExporter1.Export(this.ultraGrid3, this.saveFileDialog1.FileName);
+								Process process3 = new Process();
+								process3.StartInfo.FileName = this.saveFileDialog1.FileName;
+								process3.Start();
 								return;
 							}
 						}
 						else
 						{
-							if (this.uTabPrincipal.SelectedTab == this.tabVentasCoimisionesPorVendedor.Tab)
+							if (this.uTabPrincipal.SelectedTab == this.tabPageVentasComisionesMensual.Tab)
 							{
-								this.saveFileDialog1.FileName = "Analisis Ventas vrs Comisiones por Vendedor";
+								this.saveFileDialog1.FileName = "Analisis Ventas vrs Comisiones Mensual";
 								if (this.saveFileDialog1.ShowDialog() == DialogResult.OK)
 								{
-									this.ultraGridExcelExporter1.Export(this.gridVentasVsComisionesPorVendedor, this.saveFileDialog1.FileName);
-									Process process5 = new Process();
-									process5.StartInfo.FileName = this.saveFileDialog1.FileName;
-									process5.Start();
+									this.ultraGridExcelExporter1.Export(this.ultraGrid4, this.saveFileDialog1.FileName);
+									Process process4 = new Process();
+									process4.StartInfo.FileName = this.saveFileDialog1.FileName;
+									process4.Start();
 									return;
 								}
 							}
 							else
 							{
-								if (this.uTabPrincipal.SelectedTab == this.tabVentasComisionesPorSucursal.Tab)
+								if (this.uTabPrincipal.SelectedTab == this.tabVentasCoimisionesPorVendedor.Tab)
 								{
-									this.saveFileDialog1.FileName = "Analisis Ventas vrs Comisiones por Sucursal";
+									this.saveFileDialog1.FileName = "Analisis Ventas vrs Comisiones por Vendedor";
 									if (this.saveFileDialog1.ShowDialog() == DialogResult.OK)
 									{
-										this.ultraGridExcelExporter1.Export(this.gridVentasComisionesPorSucursal, this.saveFileDialog1.FileName);
-										Process process6 = new Process();
-										process6.StartInfo.FileName = this.saveFileDialog1.FileName;
-										process6.Start();
+										this.ultraGridExcelExporter1.Export(this.gridVentasVsComisionesPorVendedor, this.saveFileDialog1.FileName);
+										Process process5 = new Process();
+										process5.StartInfo.FileName = this.saveFileDialog1.FileName;
+										process5.Start();
+										return;
+									}
+								}
+								else
+								{
+									if (this.uTabPrincipal.SelectedTab == this.tabVentasComisionesPorSucursal.Tab)
+									{
+										this.saveFileDialog1.FileName = "Analisis Ventas vrs Comisiones por Sucursal";
+										if (this.saveFileDialog1.ShowDialog() == DialogResult.OK)
+										{
+											this.ultraGridExcelExporter1.Export(this.gridVentasComisionesPorSucursal, this.saveFileDialog1.FileName);
+											Process process6 = new Process();
+											process6.StartInfo.FileName = this.saveFileDialog1.FileName;
+											process6.Start();
+										}
 									}
 								}
 							}
 						}
 					}
 				}
+			}
+			catch (Exception ex)
+			{
+				// Covers failures from both the export and the opening of the file.
+				MessageBox.Show("Error al exportar archivo." + ex.Message, "Exportar Excel", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 		private void uTabPrincipal_SelectedTabChanged(object sender, SelectedTabChangedEventArgs e)
