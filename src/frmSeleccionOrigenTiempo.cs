@@ -9,6 +9,9 @@ namespace AnalisisInformacion
     /// </summary>
     public partial class frmSeleccionOrigenTiempo : Form
     {
+        private object anioAlAbrir;
+        private DateTime fechaAlAbrir;
+
         public frmSeleccionOrigenTiempo() : this(false)
         {
         }
@@ -25,6 +28,17 @@ namespace AnalisisInformacion
             lblFecha.Visible = dtFechaSeleccionada.Visible = pSeleccionarFecha;
         }
 
+        /// <summary>Guarda lo elegido al abrir, que Cancelar devuelve (quien lo abre lo reutiliza).</summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible)
+            {
+                anioAlAbrir = cmbAnio.Value;
+                fechaAlAbrir = dtFechaSeleccionada.Value;
+            }
+        }
+
         private void cmdAceptar_Click(object sender, EventArgs e)
         {
             this.DialogResult = DialogResult.OK;
@@ -32,7 +46,9 @@ namespace AnalisisInformacion
 
         private void cmdCancelar_Click(object sender, EventArgs e)
         {
-            // Con ShowDialog quien lo abrió recibe Cancel.
+            // Con ShowDialog quien lo abrió recibe Cancel, y el año y la fecha quedan como al abrir.
+            cmbAnio.Value = anioAlAbrir;
+            dtFechaSeleccionada.Value = fechaAlAbrir;
             this.Close();
         }
     }

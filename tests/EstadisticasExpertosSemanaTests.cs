@@ -12,6 +12,7 @@ namespace AnalisisInformacion.Tests
     /// Monitores por día de la sucursal 01, del sábado 9 al martes 12 de marzo de 2024 (el domingo 10
     /// no lleva columna). Expertos: Ana (Oro) sáb 100+50, dom 999, lun 50; Beto (Oro) sáb 50, mar 300;
     /// Carla ('Ninguna') lun 200; Dora, Eli y Gabi sólo compraron antes; Fito es de la sucursal 02.
+    /// La consulta empieza seis días antes del 9: Dora (día 5) sale con ceros, Eli y Gabi no.
     /// Cuentas de crédito, semana del 10 al 16: C1 lun 100, mié 200 (dom 999 y sáb 9 fuera); C2 mar 300, sáb 100.
     /// </summary>
     public class EstadisticasExpertosSemanaTests
@@ -95,6 +96,7 @@ namespace AnalisisInformacion.Tests
                     var wResultado = Control<UltraGrid>(wSemana, "grdResultSet");
                     Assert.Equal(new[]
                     {
+                        $"104 Dora Ruiz: {Dia(9)}=0 %_{Dia(9)}=0 {Dia(11)}=0 %_{Dia(11)}=0 {Dia(12)}=0 %_{Dia(12)}=0 _total=0 %_total=0",
                         $"101 Ana Lopez: {Dia(9)}=150 %_{Dia(9)}=75 {Dia(11)}=50 %_{Dia(11)}=100 {Dia(12)}=0 %_{Dia(12)}=0 _total=200 %_total=36.36",
                         $"102 Beto Diaz: {Dia(9)}=50 %_{Dia(9)}=25 {Dia(11)}=0 %_{Dia(11)}=0 {Dia(12)}=300 %_{Dia(12)}=100 _total=350 %_total=63.64",
                     }, Resultado(wResultado, "clienteid", "nombre_experto"));

@@ -186,6 +186,27 @@ namespace AnalisisInformacion.Tests
         }
 
         [Fact]
+        public void CancelarElOrigenDejaElAnioQueHabia()
+        {
+            using (var wBase = new BaseDatosPrueba())
+            {
+                wBase.Ejecutar(Filas);
+                using (var wCredito = Abrir(wBase, "frmTablaClasificacionMonitoreoCreditoMes_", "01"))
+                {
+                    Responder("frmSeleccionOrigenTiempo", d =>
+                    {
+                        ((frmSeleccionOrigenTiempo)d).cmbAnio.Value = 2023;
+                        Control<Button>(d, "cmdCancelar").PerformClick();
+                    });
+                    Invocar(wCredito, "cambiarOrigenDeDatosToolStripMenuItem_Click_1", null, EventArgs.Empty);
+                    Assert.Equal(new[] { "C1 Taller Uno: _01-ene=400 %_01-ene=80 _02-feb=100 %_02-feb=25 _total=500 %_total=55.56",
+                        "C2 Taller Dos: _01-ene=100 %_01-ene=20 _02-feb=300 %_02-feb=75 _total=400 %_total=44.44" },
+                        Resultado(Procesar(wCredito), "cuenta_credito", "nombre_cuenta"));
+                }
+            }
+        }
+
+        [Fact]
         public void LaExportacionGuardaLosValoresDeLaTabla()
         {
             string wCarpeta = Path.Combine(Path.GetTempPath(), "exportacion_" + Guid.NewGuid().ToString("N"));

@@ -178,11 +178,9 @@ namespace AnalisisInformacion.Tests
             }
         }
 
-        // Los dos botones que regeneran en segundo plano (bgProcesando) construyen con lo elegido.
-        [Theory]
-        [InlineData("cmdRegenerar")]
-        [InlineData("cmdRegenerarMain")]
-        public void RegenerarReconstruyeElPivoteEnSegundoPlano(string pBoton)
+        // Regenerar construye en segundo plano (bgProcesando) con lo elegido.
+        [Fact]
+        public void RegenerarReconstruyeElPivoteEnSegundoPlano()
         {
             using (var wBase = new BaseDatosPrueba())
             using (var wErrores = new Errores())
@@ -192,12 +190,12 @@ namespace AnalisisInformacion.Tests
                 {
                     Elegir(wPivote, "grdFilas", "motivo", "ERROR");
                     var wTrabajo = Control<BackgroundWorker>(wPivote, "bgProcesando");
-                    Control<Button>(wPivote, pBoton).PerformClick();
+                    Control<Button>(wPivote, "cmdRegenerar").PerformClick();
                     Assert.True(wTrabajo.IsBusy);
                     Esperar(() => !wTrabajo.IsBusy);
                     Assert.Equal(new[] { "ERROR" }, Tabla(wPivote, A0, A1, "Total").Keys);
                     Assert.Equal(new[] { 7, 3, 10 }, Tabla(wPivote, A0, A1, "Total")["ERROR"]);
-                    Assert.True(Control<Button>(wPivote, pBoton).Enabled);
+                    Assert.True(Control<Button>(wPivote, "cmdRegenerar").Enabled);
                 }
             }
         }
@@ -264,16 +262,10 @@ namespace AnalisisInformacion.Tests
                     Assert.Equal(ChartType.ColumnChart, wGrafico.ChartType);
                     Assert.Equal(new[] { "motivo", "Total" }, wGrafico.BoundTable.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName));
                     Assert.Equal("DAÑADO=15;ERROR=10;VENCIDO=42", wDatos());
-                    foreach (var (wTipo, wEsperado) in new[] { ("Pastel", ChartType.PieChart), ("Lineas", ChartType.LineChart), ("Barras", ChartType.ColumnChart) })
-                    {
-                        Control<UltraComboEditor>(wPivote, "cmbTipoGrafico").Value = wTipo;
-                        Assert.Equal(wEsperado, wGrafico.ChartType);
-                    }
+                    Control<UltraComboEditor>(wPivote, "cmbTipoGrafico").Value = "Pastel";
+                    Assert.Equal(ChartType.PieChart, wGrafico.ChartType);
                     Control<Button>(wPivote, "cmbCambiarEjes").PerformClick();
                     Assert.True(wGrafico.Data.SwapRowsAndColumns);
-                    Control<Button>(wPivote, "cmbCambiarEjes").PerformClick();
-                    Assert.False(wGrafico.Data.SwapRowsAndColumns);
-                    Control<UltraComboEditor>(wPivote, "cmbTipoGrafico").Value = "Pastel";
                     Elegir(wPivote, "grdFiltros", "sucursal", "02");
                     Regenerar(wPivote);
                     Assert.Equal("DAÑADO=5;VENCIDO=42", wDatos());

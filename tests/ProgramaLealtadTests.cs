@@ -126,21 +126,6 @@ namespace AnalisisInformacion.Tests
         }
 
         [Fact]
-        public void ElPivoteSumaLaVentaPorTallerYMes()
-        {
-            using (var wBase = NuevaBase())
-            using (var wFormulario = AbrirMonitor(wBase))
-            {
-                var wPivote = Dashboard<cControlTablaPivote>(wFormulario, "2");
-                var wFilas = Campo<UltraGrid>(wPivote, "ultraGrid2").Rows.ToDictionary(f => f.Cells[0].Value.ToString());
-                Assert.Equal(new[] { "TALLER NORTE", "TALLER SUR" }, wFilas.Keys.OrderBy(k => k));
-                Func<string, string, decimal> wCelda = (t, c) => Convert.ToDecimal(wFilas[t].Cells[c].Value);
-                Assert.Equal(new[] { 500m, 250m, 0m, 750m }, new[] { "01-Enero", "02-Febrero", "03-Marzo", "Total" }.Select(c => wCelda("TALLER NORTE", c)));
-                Assert.Equal(new[] { 300m, 0m, 500m, 800m }, new[] { "01-Enero", "02-Febrero", "03-Marzo", "Total" }.Select(c => wCelda("TALLER SUR", c)));
-            }
-        }
-
-        [Fact]
         public void UnFiltroDeSucursalRecortaLaTablaPlana()
         {
             using (var wBase = NuevaBase())

@@ -330,7 +330,7 @@ namespace AnalisisInformacion.EstadisticasExpertos
                                      clasificacion 
                             ", 
                        ProyeccionColumnas(),FiltroClientesConOSinClasificacion(),Filtro_Tabla()), psConnection);
-            FechaInicio = (DateTime)frm_Origen_Tiempo.cmbDesde.Value;
+            FechaInicio = ObtenerFechaInicioSemanaActual((DateTime)frm_Origen_Tiempo.cmbDesde.Value);
             FechaFin = ObtenerFechaFinSemanaActual((DateTime)frm_Origen_Tiempo.cmbHasta.Value);
             psCommand.Parameters.Add("fecha_inicio", PgSqlType.Date).Value = FechaInicio;
             psCommand.Parameters.Add("fecha_fin", PgSqlType.Date).Value = FechaFin;
@@ -505,7 +505,7 @@ namespace AnalisisInformacion.EstadisticasExpertos
                         {
                             oCadena = oCadena + @" (select analisis_informacion.cast_decimal_dbnull( sum(diax.venta))
                                       from analisis_informacion.estadisticas_monitor_expertos_diario diax
-                                      where diax.clienteid = d.clienteid and (diax.fecha = '" + pNodo.FechaDia.ToString("yyyy-MM-dd") + "')  " + Filtro_Tabla() + @" ) as """ + pNodo.FechaDia.ToShortDateString().Replace("/", "/") + @""" ," +
+                                      where diax.clienteid = d.clienteid and (diax.fecha = '" + pNodo.FechaDia.ToShortDateString () + "')  " + Filtro_Tabla() + @" ) as """ + pNodo.FechaDia.ToShortDateString().Replace("/", "/") + @""" ," +
                             @"
                                       0 as ""%_" + pNodo.FechaDia.ToShortDateString().Replace("/", "/") + @""",";//Mostrando la informacion por dia de la semana
                         }
@@ -518,7 +518,7 @@ namespace AnalisisInformacion.EstadisticasExpertos
                         {
                             oCadena = oCadena + @" (select analisis_informacion.cast_decimal_dbnull( sum(diax.venta))
                                       from analisis_informacion.estadisticas_monitor_expertos_diario diax
-                                      where diax.clienteid = d.clienteid and (diax.fecha = '" + pNodo.FechaDia.ToString("yyyy-MM-dd") + "')  " + Filtro_Tabla() + @" ) as """ + pNodo.FechaDia.ToShortDateString().Replace("/", "/") + @""" ," +
+                                      where diax.clienteid = d.clienteid and (diax.fecha = '" + pNodo.FechaDia.ToShortDateString() + "')  " + Filtro_Tabla() + @" ) as """ + pNodo.FechaDia.ToShortDateString().Replace("/", "/") + @""" ," +
                             @"
                                       0 as ""%_" + pNodo.FechaDia.ToShortDateString().Replace("/", "/") + @""",";//Mostrando la informacion por dia de la semana
                         }
