@@ -244,7 +244,7 @@ namespace Infragistics.Win.UltraWinChart
         public event DataItemOverEventHandler DataItemOver;
         public event DataItemOutEventHandler DataItemOut;
 
-        public void ResetDataSource() { DataSource = null; BoundTable = null; Refrescar(); }
+        public void ResetDataSource() { DataSource = null; }
 
         /// <summary>Keeps the table named by DataMember (or Data.DataMember) of the DataSource.</summary>
         public void DataBind()
@@ -271,11 +271,12 @@ namespace Infragistics.Win.UltraWinChart
             var numericas = new List<string>();
             DataColumn nombre = null;
             if (BoundTable != null)
+            {
                 foreach (DataColumn c in BoundTable.Columns)
                     if (c.DataType == typeof(string)) nombre = nombre ?? c;
                     else if (c.DataType != typeof(DateTime) && c.DataType != typeof(bool)) numericas.Add(c.Caption);
-            if (BoundTable != null)
                 foreach (DataRow r in BoundTable.Rows) filas.Add(nombre == null ? (filas.Count + 1).ToString() : Convert.ToString(r[nombre]));
+            }
             string detalle = filas.Count == 0 ? EmptyChartText
                 : ChartType + "\nseries: " + string.Join(", ", Data.SwapRowsAndColumns ? numericas : filas)
                 + "\npoints: " + string.Join(", ", Data.SwapRowsAndColumns ? filas : numericas);
