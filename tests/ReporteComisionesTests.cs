@@ -169,6 +169,23 @@ namespace AnalisisInformacion.Tests
         }
 
         [Fact]
+        public void OtrasFechasTraenLosGruposDeEsosDiasAlReporte()
+        {
+            using (var wBase = new BaseDatosPrueba())
+            using (var wFormulario = Abrir(wBase))
+            {
+                wBase.Ejecutar($@"INSERT INTO analisis_informacion.estadisticas_ventas_mensuales_semanales_diarias_gerentes_tienda
+                    (fecha, anio, mes, sucursal, grupo, canal_venta, codigovendedor, cliente_experto_id, numerodocumento, ventas, comision)
+                    VALUES ('{Anteayer}', 0, 0, '01', 'FRENOS', 'MOSTRADOR', 'V1', 101, 'F9', 700, 35)");
+                Campo<DateEdit>(wFormulario, "dateDesde").EditValue = DateTime.Today.AddDays(-2);
+                Campo<DateEdit>(wFormulario, "dateHasta").EditValue = DateTime.Today.AddDays(-2);
+                Assert.Equal(new[] { "FRENOS", "LLANTAS" }, Nombres(Campo<dsReporteComisiones>(wFormulario, "dsReporteComisiones1").dtGrupo, "grupo"));
+                Llamar(wFormulario, "cmdCargarDatos_Click");
+                Assert.Contains(Reporte(wFormulario), s => s.StartsWith("ANA LOPEZ 700 35"));
+            }
+        }
+
+        [Fact]
         public void ElInterruptorPasaAPorMecanicoCambiaTitulosYRecarga()
         {
             using (var wBase = new BaseDatosPrueba())

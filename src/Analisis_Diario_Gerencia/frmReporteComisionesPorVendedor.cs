@@ -132,6 +132,9 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
             this.CargarSucursales();
             this.CargarGrupos();
             this.CargarCanales();
+            // The filter lists are rebuilt whenever either date changes.
+            this.dateDesde.EditValueChanged += this.Fechas_EditValueChanged;
+            this.dateHasta.EditValueChanged += this.Fechas_EditValueChanged;
             // Runs after InitializeComponent, because the setter touches grid band 2, the toggle
             // image and the labels.
             this.ProFiltroPorVendedor = true;
@@ -1524,6 +1527,13 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
         private void glCanales_EditValueChanged(object sender, EventArgs e)
         {
             this.glCanales.ShowPopup();
+        }
+
+        private void Fechas_EditValueChanged(object sender, EventArgs e)
+        {
+            this.CargarSucursales();
+            this.CargarGrupos();
+            this.CargarCanales();
         }
 
         #region Diseñador
