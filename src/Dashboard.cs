@@ -167,64 +167,70 @@ namespace AnalisisInformacion
 
             SQL.Parameters.Add("id", PgSqlType.Int).Value = pDashBoardID;
             PgSqlDataReader oReader = SQL.ExecuteReader();
-            // Reset before reading so a failed lookup on a reused object reports false instead of
-            // an earlier success.
-            Recuperado = false;
-            // At most one row is read; any further rows with the same id are ignored.
-            if (oReader.Read())
+            try
             {
-                this.DashBoardID = oReader.GetInt32(0);
-                this.Nombre_Tab = oReader.GetString(1);
-                this.Descripcion_Tab = oReader.GetString(2);
-                // The cast never validates: an origen_datos value with no matching member yields
-                // an unnamed enum value rather than an exception.
-                this.OrigenDatos = (OrigenesDatos) oReader.GetInt32(3);
-                this.TituloGrafico = oReader.GetString(4);
-                this.TituloEjeX = oReader.GetString(5);
-                this.TituloEjeY = oReader.GetString(6);
-                this.TipoGrafico = oReader.GetString(7);
-                this.Grafico_SwapColumnsRows = oReader.GetBoolean(8);
-                this.MostrarColumnaPorcentajeComparacionDiferencia = oReader.GetBoolean(9);
-                this.MostrarColumnaPorcentajeParticipacion = oReader.GetBoolean(10);
-                this.Visible = oReader.GetBoolean(11);
-                this.MostrarColumnaPorcentajeAcumulado = oReader.GetBoolean(12);
-                this.NoGenerarGrafico = oReader.GetBoolean(13);
-                this.MostrarColumnaPromedioDiario = oReader.GetBoolean(14);
-                // Index 15 is the now() expression, not a dashboards column.
-                this.FechaHoraActual = oReader.GetDateTime(15);
-                this.mostrar_gerentes_tienda = oReader.GetBoolean(16);
-                this.mostrar_gerencia_general = oReader.GetBoolean(17);
-                this.Mostrar_Columna_Totales = oReader.GetBoolean(18);
-                this.Dashboard_para_Televentas = oReader.GetBoolean(19);
-                this.Info_Programa_Fidelidad = oReader.GetBoolean(20);
-                this.Forma_Presentacion_Datos_Dashboard = (FormaPresentacionDatos)oReader.GetInt32(21);
-                this.Mostrar_Mercadeo = oReader.GetBoolean(22);
+                // Reset before reading so a failed lookup on a reused object reports false instead of
+                // an earlier success.
+                Recuperado = false;
+                // At most one row is read; any further rows with the same id are ignored.
+                if (oReader.Read())
+                {
+                    this.DashBoardID = oReader.GetInt32(0);
+                    this.Nombre_Tab = oReader.GetString(1);
+                    this.Descripcion_Tab = oReader.GetString(2);
+                    // The cast never validates: an origen_datos value with no matching member yields
+                    // an unnamed enum value rather than an exception.
+                    this.OrigenDatos = (OrigenesDatos) oReader.GetInt32(3);
+                    this.TituloGrafico = oReader.GetString(4);
+                    this.TituloEjeX = oReader.GetString(5);
+                    this.TituloEjeY = oReader.GetString(6);
+                    this.TipoGrafico = oReader.GetString(7);
+                    this.Grafico_SwapColumnsRows = oReader.GetBoolean(8);
+                    this.MostrarColumnaPorcentajeComparacionDiferencia = oReader.GetBoolean(9);
+                    this.MostrarColumnaPorcentajeParticipacion = oReader.GetBoolean(10);
+                    this.Visible = oReader.GetBoolean(11);
+                    this.MostrarColumnaPorcentajeAcumulado = oReader.GetBoolean(12);
+                    this.NoGenerarGrafico = oReader.GetBoolean(13);
+                    this.MostrarColumnaPromedioDiario = oReader.GetBoolean(14);
+                    // Index 15 is the now() expression, not a dashboards column.
+                    this.FechaHoraActual = oReader.GetDateTime(15);
+                    this.mostrar_gerentes_tienda = oReader.GetBoolean(16);
+                    this.mostrar_gerencia_general = oReader.GetBoolean(17);
+                    this.Mostrar_Columna_Totales = oReader.GetBoolean(18);
+                    this.Dashboard_para_Televentas = oReader.GetBoolean(19);
+                    this.Info_Programa_Fidelidad = oReader.GetBoolean(20);
+                    this.Forma_Presentacion_Datos_Dashboard = (FormaPresentacionDatos)oReader.GetInt32(21);
+                    this.Mostrar_Mercadeo = oReader.GetBoolean(22);
 
-                this.Mostrar_porcentajes_por_columna = oReader.GetBoolean(23);
-                this.Mostrar_porcentajes_columna_total = oReader.GetBoolean(24);
-                this.OrdenamientoDatos = oReader.GetString(25);
+                    this.Mostrar_porcentajes_por_columna = oReader.GetBoolean(23);
+                    this.Mostrar_porcentajes_columna_total = oReader.GetBoolean(24);
+                    this.OrdenamientoDatos = oReader.GetString(25);
 
-                this.Mostrar_porcentaje_de_efectividad = oReader.GetBoolean(26);
+                    this.Mostrar_porcentaje_de_efectividad = oReader.GetBoolean(26);
 
-                this.DataTalleresGALNELIN = oReader.GetBoolean(27);
+                    this.DataTalleresGALNELIN = oReader.GetBoolean(27);
 
-                this.Dashboards_Mayoreo_Galnelin = oReader.GetBoolean(28);
+                    this.Dashboards_Mayoreo_Galnelin = oReader.GetBoolean(28);
 
-                this.MostrarPorcentajeAcumuladoDelPorcentajeDeColumna = oReader.GetBoolean(29);
+                    this.MostrarPorcentajeAcumuladoDelPorcentajeDeColumna = oReader.GetBoolean(29);
 
-                this.PorcentajeEfectividadEntreCDvsFact = oReader.GetBoolean(30);
-                this.Mostrar_Simbolo_Moneda = oReader.GetBoolean(31);
+                    this.PorcentajeEfectividadEntreCDvsFact = oReader.GetBoolean(30);
+                    this.Mostrar_Simbolo_Moneda = oReader.GetBoolean(31);
 
-                this.Solicita_rango_de_Fechas = oReader.GetBoolean(32);
-                this.Es_Dashboard_Devoluciones = oReader.GetBoolean(33);
+                    this.Solicita_rango_de_Fechas = oReader.GetBoolean(32);
+                    this.Es_Dashboard_Devoluciones = oReader.GetBoolean(33);
 
-                // Index 34 comes last in the SELECT even though it is declared near the other
-                // percentage flags.
-                this.MostrarPorcentaje_fila_relacion_al_total  = oReader.GetBoolean(34);
-                this.Recuperado = true;
+                    // Index 34 comes last in the SELECT even though it is declared near the other
+                    // percentage flags.
+                    this.MostrarPorcentaje_fila_relacion_al_total  = oReader.GetBoolean(34);
+                    this.Recuperado = true;
+                }
             }
-            // The first reader must be closed before SQL2 runs on the same connection.
-            oReader.Close();
+            finally
+            {
+                // The first reader must be closed before SQL2 runs on the same connection.
+                oReader.Close();
+            }
 
             #region  "Recupera los campos del dashboard"
             // Fields are only queried when the dashboard row was found.
@@ -250,26 +256,32 @@ namespace AnalisisInformacion
                         where d.dashboardid = :id order by orden ", psConnection);
                 SQL2.Parameters.Add("id", PgSqlType.Int).Value = pDashBoardID;
                 oReader = SQL2.ExecuteReader();
-                while (oReader.Read())
+                try
                 {
-                    DashboardCampo DC = new DashboardCampo();
-                    DC.Campo = oReader.GetString(0);
-                    DC.EsCampoCalculado = oReader.GetBoolean(1);
-                    // Read with GetString for every field, calculated or not, so a null formula in
-                    // any row fails here.
-                    DC.FormulaCampoCalculado = oReader.GetString(2);
-                    DC.Orden = oReader.GetInt32(3);
-                    DC.EsFiltro = oReader.GetBoolean(4);
-                    DC.EsColumna = oReader.GetBoolean(5);
-                    DC.EsFila = oReader.GetBoolean(6);
-                    DC.EsValor = oReader.GetBoolean(7);
-                    DC.TituloCampo = oReader.GetString(8);
-                    DC.CampoDependiente = oReader.GetString(9);
-                    DC.Columna_Tipo = oReader.GetString(10);
-                    DC.Agrupar = oReader.GetBoolean(11);
-                    ListadoCamposDashboard.Add(DC);
+                    while (oReader.Read())
+                    {
+                        DashboardCampo DC = new DashboardCampo();
+                        DC.Campo = oReader.GetString(0);
+                        DC.EsCampoCalculado = oReader.GetBoolean(1);
+                        // Read with GetString for every field, calculated or not, so a null formula in
+                        // any row fails here.
+                        DC.FormulaCampoCalculado = oReader.GetString(2);
+                        DC.Orden = oReader.GetInt32(3);
+                        DC.EsFiltro = oReader.GetBoolean(4);
+                        DC.EsColumna = oReader.GetBoolean(5);
+                        DC.EsFila = oReader.GetBoolean(6);
+                        DC.EsValor = oReader.GetBoolean(7);
+                        DC.TituloCampo = oReader.GetString(8);
+                        DC.CampoDependiente = oReader.GetString(9);
+                        DC.Columna_Tipo = oReader.GetString(10);
+                        DC.Agrupar = oReader.GetBoolean(11);
+                        ListadoCamposDashboard.Add(DC);
+                    }
                 }
-                oReader.Close();                
+                finally
+                {
+                    oReader.Close();
+                }
             }
             #endregion
             return Recuperado;
