@@ -121,6 +121,7 @@ namespace AnalisisInformacion.EstadisticasExpertos
             dsDatosEstadisticos1.Filtros_Values.Clear();
             _adaptador.Fill(dsDatosEstadisticos1.Filtros_Values);
             dsDatosEstadisticos1.Filtros.Clear();
+            txtSql_Where.Value = "";
             foreach (DataColumn lcdata in dsDatosEstadisticos1.Filtros_Values.Columns)
             {
                 // Adds one filter row per result column, capitalised for display, so "sucursal"
@@ -210,7 +211,18 @@ namespace AnalisisInformacion.EstadisticasExpertos
 
             PgSqlDataAdapter _adaptador = new PgSqlDataAdapter(_comando);
             dsDatosEstadisticos1.TablaConstruida.Clear();
-            _adaptador.Fill(dsDatosEstadisticos1.TablaConstruida);
+            try
+            {
+                _adaptador.Fill(dsDatosEstadisticos1.TablaConstruida);
+            }
+            catch (Exception ex)
+            {
+                cmdProcesarFiltros.Enabled = true;
+                lblestadoCargaDashboard.Text = "";
+                imgestado.Visible = false;
+                CajaDialogo.Error(" Error al procesar datos " + ex.Message);
+                return;
+            }
             // Inputs stay disabled while the grid is recalculated and are re-enabled at the end.
             grdFiltros.Enabled = false;
             cmdProcesarFiltros.Enabled = false;
@@ -792,8 +804,8 @@ namespace AnalisisInformacion.EstadisticasExpertos
             // open automatically only the first time.
             if (PrimeraVez)
             {
-                cambiarOrigenDeDatosToolStripMenuItem_Click_1(sender, e);
                 PrimeraVez = false;
+                cambiarOrigenDeDatosToolStripMenuItem_Click_1(sender, e);
             }
         }
 
