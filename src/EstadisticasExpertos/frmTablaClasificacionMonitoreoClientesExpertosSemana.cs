@@ -114,6 +114,7 @@ namespace AnalisisInformacion.EstadisticasExpertos
             pAdapter.Fill(dsDatosExpertosSemana1.Filtros_Values);
 
             dsDatosExpertosSemana1.Filtros.Clear();
+            txtSql_Where.Value = "";
 
             foreach (System.Data.DataColumn col in dsDatosExpertosSemana1.Filtros_Values.Columns)
             {
