@@ -549,7 +549,7 @@ namespace AnalisisInformacion
                                     {
                                         SQL_GENERAL = SQL_GENERAL + where_campo_hijo;
                                     }
-                                    else
+                                    else if (where_campo_hijo != "")
                                     {
                                         SQL_GENERAL += " and " + where_campo_hijo;
                                     }
@@ -827,7 +827,7 @@ namespace AnalisisInformacion
                                     {
                                         SQL_GENERAL = SQL_GENERAL + where_campo_hijo;
                                     }
-                                    else
+                                    else if (where_campo_hijo != "")
                                     {
                                         SQL_GENERAL += " and " + where_campo_hijo;
                                     }
@@ -1000,6 +1000,35 @@ namespace AnalisisInformacion
                 view = dashboardDataSource.dsMonitorTalleresExpertos.DefaultView;
                 SQLRestWhere = ConstruirWhere();
             }
+            else
+            {
+                switch (dashboard_info_class.OrigenDatos)
+                {
+                    case Dashboard.OrigenesDatos.UtilidadesVentasInventariosPorAnio:
+                        view = dashboardDataSource.EstadisiticasUtilidadesVentasInventarios.DefaultView;
+                        break;
+                    case Dashboard.OrigenesDatos.UtilidadesVentasMensualAnual:
+                        view = dashboardDataSource.EstadisticasUtilidadesVentasSoloPorAnioMesSucursal.DefaultView;
+                        break;
+                    case Dashboard.OrigenesDatos.ClienteExpertos:
+                        view = dashboardDataSource.EstadisticasClientesExpertos.DefaultView;
+                        break;
+                    case Dashboard.OrigenesDatos.ProductosMarcadosParaInhabilitar:
+                        view = dashboardDataSource.ventas_productos_marcados_para_inhabilitar.DefaultView;
+                        break;
+                    case Dashboard.OrigenesDatos.VentasSegmentadoPorTaller:
+                        view = dashboardDataSource.EstadisticasVentasSegmentacionTaller.DefaultView;
+                        break;
+                    case Dashboard.OrigenesDatos.VentasSegmentadoPorTallerDiaSemanaMes:
+                        view = dashboardDataSource.EstadisticasVentasMesSemanaDiaSegmetadoTaller.DefaultView;
+                        break;
+                    case Dashboard.OrigenesDatos.VentasPorSistemaTeleventas:
+                        view = dashboardDataSource.Estadisticas_Televentas.DefaultView;
+                        break;
+                }
+
+                SQLRestWhere = ConstruirWhere();
+            }
 
             view.RowFilter = SQLRestWhere;
 
@@ -1068,10 +1097,8 @@ namespace AnalisisInformacion
                 {
                     if (cell.Column.Index > 0 && cell.Column.Key != "Total")
                     {
-                        if (cell.Column.DataType == typeof(int))
+                        if (cell.Column.DataType == typeof(int) && cell.Value != null && cell.Value != DBNull.Value)
                         {
-                            cell.Value = Convert.ToInt32(ObtenerSumatoria(ProductosDataView, cell.Column.Key,
-                                row.Cells[0].Value.ToString()));
                             Total_Fila += Convert.ToInt32(cell.Value);
                         }
 
@@ -1254,20 +1281,25 @@ namespace AnalisisInformacion
             //ESTABLEZCO EL CAMPO OBJETO DE AGRUPAMIENTO 
             grdBand.Override.GroupByRowDescriptionMask = "[value] ( [count] )";
 
+            bool resumenesLimpios = false;
             foreach (Dashboard.DashboardCampo campoDashboard in dashboard_info_class.ListadoCamposDashboard)
             {
                 if (campoDashboard.EsColumna && campoDashboard.Agrupar == false)
                 {
                     grdBand.Columns[campoDashboard.Campo].CellAppearance.TextHAlign = HAlign.Left;
 
-                    grdBand.Summaries.Clear();
+                    if (!resumenesLimpios)
+                    {
+                        grdBand.Summaries.Clear();
+                        resumenesLimpios = true;
+                    }
                     //AGREGO LA SUMATORIA DE LA COLUMNA
                     switch (campoDashboard.Columna_Tipo.ToUpper())
                     {
                         case "INT":
                         case "DECIMAL":
                         case "NUMERIC":
-                            SummarySettings summary = grdBand.Summaries.Add("summaryKey",
+                            SummarySettings summary = grdBand.Summaries.Add("summaryKey" + campoDashboard.Campo,
                                 SummaryType.Sum, grdBand.Columns[campoDashboard.Campo]);
                             summary.DisplayFormat = "Lps. {0:#,###0}";
                             summary.Appearance.TextHAlign = HAlign.Right;
@@ -1833,7 +1865,7 @@ namespace AnalisisInformacion
 
                 if (nodosSeleccionados.Count < frm.ultraTree1.Nodes.Count - 1)
                 {
-                    if (Where != "")
+                    if (Where != "" && nodosSeleccionados.Count > 0)
                     {
                         Where = Where + " and ";
                     }
@@ -1880,7 +1912,7 @@ namespace AnalisisInformacion
 
                 if (nodosSeleccionados.Count < frm.ultraTree1.Nodes.Count - 1)
                 {
-                    if (Where != "")
+                    if (Where != "" && nodosSeleccionados.Count > 0)
                     {
                         Where = Where + " and ";
                     }
@@ -1927,7 +1959,7 @@ namespace AnalisisInformacion
 
                 if (nodosSeleccionados.Count < frm.ultraTree1.Nodes.Count - 1)
                 {
-                    if (Where != "")
+                    if (Where != "" && nodosSeleccionados.Count > 0)
                     {
                         Where = Where + " and ";
                     }

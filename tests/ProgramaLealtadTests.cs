@@ -115,13 +115,30 @@ namespace AnalisisInformacion.Tests
                 Assert.Equal(typeof(decimal), wBanda.Columns["venta"].DataType);
                 Assert.Equal("nombre_taller", wBanda.SortedColumns.Cast<UltraGridColumn>().Single(c => c.IsGroupByColumn).Key);
                 Assert.Equal(new[] { "TALLER NORTE", "TALLER NORTE", "TALLER NORTE", "TALLER SUR", "TALLER SUR" }, wInfo.Rows.Select(f => f.Cells["nombre_taller"].Value));
-                Assert.Equal(1550m, wInfo.Rows.SummaryValues["summaryKey"].Value);
+                Assert.Equal(1550m, wInfo.Rows.SummaryValues["summaryKeyventa"].Value);
 
                 // "No Agrupar" y procesar: las mismas filas, sin agrupar.
                 Campo<Infragistics.Win.UltraWinEditors.UltraOptionSet>(wPlana, "opAgrupar").CheckedIndex = 1;
                 Llamar(wPlana, "ultraButton1_Click", null, EventArgs.Empty);
                 Assert.Equal(5, wInfo.Rows.Count);
                 Assert.DoesNotContain(wInfo.DisplayLayout.Bands[0].SortedColumns.Cast<UltraGridColumn>(), c => c.IsGroupByColumn);
+            }
+        }
+
+        [Fact]
+        public void UnaColumnaEnteraGuardaSusValoresYCadaColumnaSuTotal()
+        {
+            using (var wBase = NuevaBase())
+            {
+                wBase.Ejecutar("INSERT INTO analisis_informacion.dashboards_campos (dashboardid, campo, orden, titulo_campo, es_filtro, es_columna, es_fila, es_valor, columna_tipo) VALUES (1, 'anio', 7, 'Año', false, true, false, false, 'INT')");
+                using (Responder(f => f.GetType().FullName.Contains("MessageBox"), f => f.Close()))
+                using (var wFormulario = AbrirMonitor(wBase))
+                {
+                    var wInfo = Campo<UltraGrid>(Dashboard<cControlTablaPlana>(wFormulario, "1"), "grdInfo");
+                    Assert.Equal(new[] { 2023, 2023, 2023, 2024, 2024 }, wInfo.Rows.Select(f => Convert.ToInt32(f.Cells["anio"].Value)).OrderBy(a => a));
+                    Assert.Equal(1550m, wInfo.Rows.SummaryValues["summaryKeyventa"].Value);
+                    Assert.Equal(2023 * 3 + 2024 * 2, Convert.ToInt32(wInfo.Rows.SummaryValues["summaryKeyanio"].Value));
+                }
             }
         }
 
