@@ -102,7 +102,7 @@ namespace AnalisisInformacion
                 uTabPrincipal.SelectedTab = uTabPrincipal.Tabs[((cControlTablaPlana)sender).dashboard_info_class.DashBoardID.ToString()];
             }
 
-            if (((cControlTablaPlana) sender).psConnection.State == ConnectionState.Open)
+            if (((cControlTablaPlana) sender).psConnection != psConnection && ((cControlTablaPlana) sender).psConnection.State == ConnectionState.Open)
             {
                 ((cControlTablaPlana) sender).psConnection.Close();
                 if (((cControlTablaPlana) sender).psConnection != null)
@@ -138,7 +138,8 @@ namespace AnalisisInformacion
         {
             Cursor = Cursors.WaitCursor;
             DeshabilitarTabs();
-            backgroundWorker2.RunWorkerAsync();
+            if (!backgroundWorker2.IsBusy)
+                backgroundWorker2.RunWorkerAsync();
             Cursor = Cursors.Arrow;
         }
 
@@ -274,19 +275,28 @@ namespace AnalisisInformacion
                 psCommand.Parameters.Add("desde", PgSqlType.Int).Value = frmRango.txtAnioDesde.Value;
                 psCommand.Parameters.Add("hasta", PgSqlType.Int).Value = frmRango.txtAnioHasta.Value;
                 var psDataAdapter = new PgSqlDataAdapter(psCommand);
-                // Clearing first keeps rows from an earlier year range out of the grid.
-                dashboards1.dsMonitorTalleresExpertos.Clear();
-                psDataAdapter.Fill(dashboards1.dsMonitorTalleresExpertos);
+                var dtDatos = dashboards1.dsMonitorTalleresExpertos.Clone();
+                psDataAdapter.Fill(dtDatos);
 
                 psConn.Close();
 
-                grdMonitorTallerExpertos.Enabled = true;
+                Invoke((MethodInvoker)delegate
+                {
+                    // Clearing first keeps rows from an earlier year range out of the grid.
+                    dashboards1.dsMonitorTalleresExpertos.Clear();
+                    dashboards1.dsMonitorTalleresExpertos.Merge(dtDatos);
+
+                    grdMonitorTallerExpertos.Enabled = true;
+                });
 
                 #endregion
                 #region CARGA DE TABS
 
-                ultraStatusBar1.Panels[0].Style = PanelStyle.IndeterminateProgress;
-                ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
+                Invoke((MethodInvoker)delegate
+                {
+                    ultraStatusBar1.Panels[0].Style = PanelStyle.IndeterminateProgress;
+                    ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
+                });
                 switch (Ver_Informacion_Dashboard)
                 {
                     case VerInformacion.Info_Talleres_Expertos:
@@ -309,20 +319,27 @@ namespace AnalisisInformacion
                 var psReader = psComando.ExecuteReader();
                 while (psReader.Read())
                 {
-                    Cursor = Cursors.WaitCursor;
-                    // Tabs are found by key, and the key is the dashboardid text given in
-                    // CargarTabs, so only ids also returned there have a tab to enable.
-                    UltraTab tab = uTabPrincipal.Tabs[psReader.GetInt32(0).ToString()];
-                    tab.Enabled = true;
-                    ((cControlTablaPlana)tab.TabPage.Controls[0]).DashboardCargado = false;
-                    Cursor = Cursors.Arrow;
+                    string tabKey = psReader.GetInt32(0).ToString();
+                    Invoke((MethodInvoker)delegate
+                    {
+                        Cursor = Cursors.WaitCursor;
+                        // Tabs are found by key, and the key is the dashboardid text given in
+                        // CargarTabs, so only ids also returned there have a tab to enable.
+                        UltraTab tab = uTabPrincipal.Tabs[tabKey];
+                        tab.Enabled = true;
+                        ((cControlTablaPlana)tab.TabPage.Controls[0]).DashboardCargado = false;
+                        Cursor = Cursors.Arrow;
+                    });
                 }
                 psReader.Close();
                 #endregion
                 psConn.Close();
-                Cursor = Cursors.Arrow;
-                ultraStatusBar1.Panels[0].Style = PanelStyle.HyperlinkText;
-                ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                Invoke((MethodInvoker)delegate
+                {
+                    Cursor = Cursors.Arrow;
+                    ultraStatusBar1.Panels[0].Style = PanelStyle.HyperlinkText;
+                    ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                });
             }
         }
 
