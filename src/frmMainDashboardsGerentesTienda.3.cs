@@ -117,20 +117,21 @@ namespace AnalisisInformacion
                 dashboards1.ventas_totales_por_mes_por_tipo_de_cliente.Clear();
                 DAdaptador.Fill(dashboards1.ventas_totales_por_mes_por_tipo_de_cliente);
                 myConnection.Close();
-                grTotalMesPorTipoCliente.Enabled = true;
-                DatosTablaTotalXMesXTipoClienteCargados = true;
-                // The status panel becomes a progress bar while the tabs are being enabled, and at
-                // the end it switches to Glass with a success message.
-                ultraStatusBar1.Panels[0].Style = PanelStyle.ProgressBar;
-                ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
+                this.Invoke((MethodInvoker)delegate {
+                    grTotalMesPorTipoCliente.Enabled = true;
+                    DatosTablaTotalXMesXTipoClienteCargados = true;
+                    // The status panel becomes a progress bar while the tabs are being enabled, and at
+                    // the end it switches to Glass with a success message.
+                    ultraStatusBar1.Panels[0].Style = PanelStyle.ProgressBar;
+                    ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
 
-                // This second query reuses the connection and the Query variable; it selects which
-                // dashboard tabs to enable for this data source, ordered by orden_aparicion and
-                // then dashboardid so the first row read is the tab that ends up selected.
-                switch (Ver_Informacion_Dashboard)
-                {
-                    case VerInformacion.Estrategia_Mercadeo:
-                        Query = @"SELECT 
+                    // This second query reuses the connection and the Query variable; it selects which
+                    // dashboard tabs to enable for this data source, ordered by orden_aparicion and
+                    // then dashboardid so the first row read is the tab that ends up selected.
+                    switch (Ver_Informacion_Dashboard)
+                    {
+                        case VerInformacion.Estrategia_Mercadeo:
+                            Query = @"SELECT 
                                           d.dashboardid,
                                           d.nombre_tab,
                                           d.descripcion,
@@ -141,50 +142,51 @@ namespace AnalisisInformacion
                                  where origen_datos = 9 and
                                        visible and d.mostrar_mercadeo
                                           order by d.orden_aparicion, d.dashboardid";
-                        break;
-                }
-                // The same connection object is opened a second time for the dashboard list; it
-                // was closed after Fill, so this Open is needed before the reader runs.
-                myConnection.Open();
-                PgSqlDataReader myReader = new PgSqlCommand(Query, myConnection).ExecuteReader();
-                // Only the first tab read is remembered, so after the loop the selection lands on
-                // the lowest orden_aparicion among the enabled tabs; with no rows, tabAnterior
-                // stays null and the current selection is left as it is.
-                bool SeleccionarPrimero = true;
-                UltraTab tabAnterior = null;
-                while (myReader.Read())
-                {
-                    this.Cursor = Cursors.WaitCursor;
-                    // The tab key is the dashboardid rendered as text, so every dashboard row
-                    // returned here must have a tab with that exact key already in
-                    // uTabPrincipal.Tabs; the page's first control must be a cControlTablaPivote
-                    // or the cast below throws.
-                    UltraTab Tab = uTabPrincipal.Tabs[myReader.GetInt32(0).ToString()];
-                    Tab.Enabled = true;
-
-                    ((cControlTablaPivote)Tab.TabPage.Controls[0]).DashboardCargado = false;
-
-                    if (SeleccionarPrimero)
-                    {
-                        tabAnterior = Tab;
-                        SeleccionarPrimero = false;
+                            break;
                     }
-                    // The cursor goes back to Arrow on every pass, so the wait cursor only shows
-                    // while a single row is being handled.
-                    this.Cursor = Cursors.Arrow;
-                }
-                // The reader is closed before the connection so the connection can close with no
-                // command still running on it.
-                myReader.Close();
-                myConnection.Close();
-                if(tabAnterior != null)
-                    uTabPrincipal.SelectedTab = tabAnterior;
+                    // The same connection object is opened a second time for the dashboard list; it
+                    // was closed after Fill, so this Open is needed before the reader runs.
+                    myConnection.Open();
+                    PgSqlDataReader myReader = new PgSqlCommand(Query, myConnection).ExecuteReader();
+                    // Only the first tab read is remembered, so after the loop the selection lands on
+                    // the lowest orden_aparicion among the enabled tabs; with no rows, tabAnterior
+                    // stays null and the current selection is left as it is.
+                    bool SeleccionarPrimero = true;
+                    UltraTab tabAnterior = null;
+                    while (myReader.Read())
+                    {
+                        this.Cursor = Cursors.WaitCursor;
+                        // The tab key is the dashboardid rendered as text, so every dashboard row
+                        // returned here must have a tab with that exact key already in
+                        // uTabPrincipal.Tabs; the page's first control must be a cControlTablaPivote
+                        // or the cast below throws.
+                        UltraTab Tab = uTabPrincipal.Tabs[myReader.GetInt32(0).ToString()];
+                        Tab.Enabled = true;
 
-                // The cursor is reset once more here, because when the reader returns no rows the
-                // loop body never runs.
-                this.Cursor = Cursors.Arrow;
-                ultraStatusBar1.Panels[0].Style = PanelStyle.Glass;
-                ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                        ((cControlTablaPivote)Tab.TabPage.Controls[0]).DashboardCargado = false;
+
+                        if (SeleccionarPrimero)
+                        {
+                            tabAnterior = Tab;
+                            SeleccionarPrimero = false;
+                        }
+                        // The cursor goes back to Arrow on every pass, so the wait cursor only shows
+                        // while a single row is being handled.
+                        this.Cursor = Cursors.Arrow;
+                    }
+                    // The reader is closed before the connection so the connection can close with no
+                    // command still running on it.
+                    myReader.Close();
+                    myConnection.Close();
+                    if(tabAnterior != null)
+                        uTabPrincipal.SelectedTab = tabAnterior;
+
+                    // The cursor is reset once more here, because when the reader returns no rows the
+                    // loop body never runs.
+                    this.Cursor = Cursors.Arrow;
+                    ultraStatusBar1.Panels[0].Style = PanelStyle.Glass;
+                    ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                });
             }
         }
 
@@ -241,17 +243,18 @@ namespace AnalisisInformacion
                 dashboards1.ventas_totales_credito.Clear();
                 DAdaptador.Fill(dashboards1.ventas_totales_credito);
                 myConnection.Close();
-                grTotalesVentasALCredito.Enabled = true;
-                DatosTotalVentasAlCredito = true;
-                ultraStatusBar1.Panels[0].Style = PanelStyle.ProgressBar;
-                ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
+                this.Invoke((MethodInvoker)delegate {
+                    grTotalesVentasALCredito.Enabled = true;
+                    DatosTotalVentasAlCredito = true;
+                    ultraStatusBar1.Panels[0].Style = PanelStyle.ProgressBar;
+                    ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
 
-                switch (Ver_Informacion_Dashboard)
-                {
-                    case VerInformacion.Estrategia_Mercadeo:
-                        // Same tab selection as the other loaders, filtered on origen_datos 10 and
-                        // mostrar_mercadeo.
-                        Query = @"SELECT 
+                    switch (Ver_Informacion_Dashboard)
+                    {
+                        case VerInformacion.Estrategia_Mercadeo:
+                            // Same tab selection as the other loaders, filtered on origen_datos 10 and
+                            // mostrar_mercadeo.
+                            Query = @"SELECT 
                                           d.dashboardid,
                                           d.nombre_tab,
                                           d.descripcion,
@@ -262,35 +265,36 @@ namespace AnalisisInformacion
                                  where origen_datos = 10 and
                                        visible and d.mostrar_mercadeo
                                           order by d.orden_aparicion, d.dashboardid";
-                        break;
-                }
-                myConnection.Open();
-                PgSqlDataReader myReader = new PgSqlCommand(Query, myConnection).ExecuteReader();
-                bool SeleccionarPrimero = true;
-                UltraTab tabAnterior = null;
-                while (myReader.Read())
-                {
-                    this.Cursor = Cursors.WaitCursor;
-                    UltraTab Tab = uTabPrincipal.Tabs[myReader.GetInt32(0).ToString()];
-                    Tab.Enabled = true;
-
-                    ((cControlTablaPivote)Tab.TabPage.Controls[0]).DashboardCargado = false;
-
-                    if (SeleccionarPrimero)
-                    {
-                        tabAnterior = Tab;
-                        SeleccionarPrimero = false;
+                            break;
                     }
-                    this.Cursor = Cursors.Arrow;
-                }
-                myReader.Close();
-                myConnection.Close();
-                if (tabAnterior != null)
-                    uTabPrincipal.SelectedTab = tabAnterior;
+                    myConnection.Open();
+                    PgSqlDataReader myReader = new PgSqlCommand(Query, myConnection).ExecuteReader();
+                    bool SeleccionarPrimero = true;
+                    UltraTab tabAnterior = null;
+                    while (myReader.Read())
+                    {
+                        this.Cursor = Cursors.WaitCursor;
+                        UltraTab Tab = uTabPrincipal.Tabs[myReader.GetInt32(0).ToString()];
+                        Tab.Enabled = true;
 
-                this.Cursor = Cursors.Arrow;
-                ultraStatusBar1.Panels[0].Style = PanelStyle.Glass;
-                ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                        ((cControlTablaPivote)Tab.TabPage.Controls[0]).DashboardCargado = false;
+
+                        if (SeleccionarPrimero)
+                        {
+                            tabAnterior = Tab;
+                            SeleccionarPrimero = false;
+                        }
+                        this.Cursor = Cursors.Arrow;
+                    }
+                    myReader.Close();
+                    myConnection.Close();
+                    if (tabAnterior != null)
+                        uTabPrincipal.SelectedTab = tabAnterior;
+
+                    this.Cursor = Cursors.Arrow;
+                    ultraStatusBar1.Panels[0].Style = PanelStyle.Glass;
+                    ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                });
             }
         }
 
@@ -342,16 +346,18 @@ namespace AnalisisInformacion
                 // Cleared before Fill so the table holds only rows for the current year and month
                 // range.
                 dashboards1.dashboard_ventas_vs_cotizado.Clear();
+                // The UI updates below are marshalled to the form's thread once Fill completes.
                 DAdaptador.Fill(dashboards1.dashboard_ventas_vs_cotizado);                  
                 myConnection.Close();
-                grFacturadoVsCotizado.Enabled = true;              
-                ultraStatusBar1.Panels[0].Style = PanelStyle.ProgressBar;
-                ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
+                this.Invoke((MethodInvoker)delegate {
+                    grFacturadoVsCotizado.Enabled = true;              
+                    ultraStatusBar1.Panels[0].Style = PanelStyle.ProgressBar;
+                    ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
 
-                switch (Ver_Informacion_Dashboard)
-                {
-                    case VerInformacion.Estrategia_Mercadeo:
-                        Query = @"SELECT 
+                    switch (Ver_Informacion_Dashboard)
+                    {
+                        case VerInformacion.Estrategia_Mercadeo:
+                            Query = @"SELECT 
                                           d.dashboardid,
                                           d.nombre_tab,
                                           d.descripcion,
@@ -361,35 +367,36 @@ namespace AnalisisInformacion
                                 where origen_datos = 11 and
                                        visible and d.mostrar_mercadeo
                                           order by d.orden_aparicion, d.dashboardid";
-                        break;
-                }
-                myConnection.Open();
-                PgSqlDataReader myReader = new PgSqlCommand(Query, myConnection).ExecuteReader();
-                bool SeleccionarPrimero = true;
-                UltraTab tabAnterior = null;
-                while (myReader.Read())
-                {
-                    this.Cursor = Cursors.WaitCursor;
-                    UltraTab Tab = uTabPrincipal.Tabs[myReader.GetInt32(0).ToString()];
-                    Tab.Enabled = true;
-
-                    ((cControlTablaPivote)Tab.TabPage.Controls[0]).DashboardCargado = false;
-
-                    if (SeleccionarPrimero)
-                    {
-                        tabAnterior = Tab;
-                        SeleccionarPrimero = false;
+                            break;
                     }
-                    this.Cursor = Cursors.Arrow;
-                }
-                myReader.Close();
-                myConnection.Close();
-                if (tabAnterior != null)
-                    uTabPrincipal.SelectedTab = tabAnterior;
+                    myConnection.Open();
+                    PgSqlDataReader myReader = new PgSqlCommand(Query, myConnection).ExecuteReader();
+                    bool SeleccionarPrimero = true;
+                    UltraTab tabAnterior = null;
+                    while (myReader.Read())
+                    {
+                        this.Cursor = Cursors.WaitCursor;
+                        UltraTab Tab = uTabPrincipal.Tabs[myReader.GetInt32(0).ToString()];
+                        Tab.Enabled = true;
 
-                this.Cursor = Cursors.Arrow;
-                ultraStatusBar1.Panels[0].Style = PanelStyle.Glass;
-                ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                        ((cControlTablaPivote)Tab.TabPage.Controls[0]).DashboardCargado = false;
+
+                        if (SeleccionarPrimero)
+                        {
+                            tabAnterior = Tab;
+                            SeleccionarPrimero = false;
+                        }
+                        this.Cursor = Cursors.Arrow;
+                    }
+                    myReader.Close();
+                    myConnection.Close();
+                    if (tabAnterior != null)
+                        uTabPrincipal.SelectedTab = tabAnterior;
+
+                    this.Cursor = Cursors.Arrow;
+                    ultraStatusBar1.Panels[0].Style = PanelStyle.Glass;
+                    ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                });
             }
         }
 
@@ -465,17 +472,18 @@ namespace AnalisisInformacion
                 dashboards1.DatosTalleresGALNELIN.Clear();
                 DAdaptador.Fill(dashboards1.DatosTalleresGALNELIN);
                 myConnection.Close();
-                grFacturadoVsCotizado.Enabled = true;
-                ultraStatusBar1.Panels[0].Style = PanelStyle.ProgressBar;
-                ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
+                this.Invoke((MethodInvoker)delegate {
+                    grFacturadoVsCotizado.Enabled = true;
+                    ultraStatusBar1.Panels[0].Style = PanelStyle.ProgressBar;
+                    ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
 
-                switch (Ver_Informacion_Dashboard)
-                {
-                    case VerInformacion.TalleresGALNELIN:
-                        // Unlike the other loaders, this query has no origen_datos filter, so
-                        // every visible tab flagged dashboards_talleres_galnelin is enabled,
-                        // including those that the quotation loader also enables.
-                        Query = @"SELECT 
+                    switch (Ver_Informacion_Dashboard)
+                    {
+                        case VerInformacion.TalleresGALNELIN:
+                            // Unlike the other loaders, this query has no origen_datos filter, so
+                            // every visible tab flagged dashboards_talleres_galnelin is enabled,
+                            // including those that the quotation loader also enables.
+                            Query = @"SELECT 
                                           d.dashboardid,
                                           d.nombre_tab,
                                           d.descripcion,
@@ -484,39 +492,40 @@ namespace AnalisisInformacion
                                 FROM analisis_informacion.dashboards d
                                 where visible and dashboards_talleres_galnelin
                                 order by d.orden_aparicion, d.dashboardid";
-                        break;
-                }
-                myConnection.Open();
-                PgSqlDataReader myReader = new PgSqlCommand(Query, myConnection).ExecuteReader();
-                bool SeleccionarPrimero = true;
-                UltraTab tabAnterior = null;
-                while (myReader.Read())
-                {
-                    this.Cursor = Cursors.WaitCursor;
-                    UltraTab Tab = uTabPrincipal.Tabs[myReader.GetInt32(0).ToString()];
-                    Tab.Enabled = true;
-                
-                    ((cControlTablaPivote)Tab.TabPage.Controls[0]).DashboardCargado = false;
-
-                    if (SeleccionarPrimero)
-                    {
-                        tabAnterior = Tab;
-                        SeleccionarPrimero = false;
+                            break;
                     }
-                    this.Cursor = Cursors.Arrow;
-                    // A collection is forced after each row here, and again once the reader is
-                    // closed.
-                    GC.Collect();                    
-                }
-                myReader.Close();
-                myConnection.Close();
-                GC.Collect();
-                if (tabAnterior != null)
-                    uTabPrincipal.SelectedTab = tabAnterior;
+                    myConnection.Open();
+                    PgSqlDataReader myReader = new PgSqlCommand(Query, myConnection).ExecuteReader();
+                    bool SeleccionarPrimero = true;
+                    UltraTab tabAnterior = null;
+                    while (myReader.Read())
+                    {
+                        this.Cursor = Cursors.WaitCursor;
+                        UltraTab Tab = uTabPrincipal.Tabs[myReader.GetInt32(0).ToString()];
+                        Tab.Enabled = true;
+                
+                        ((cControlTablaPivote)Tab.TabPage.Controls[0]).DashboardCargado = false;
 
-                this.Cursor = Cursors.Arrow;
-                ultraStatusBar1.Panels[0].Style = PanelStyle.Glass;
-                ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                        if (SeleccionarPrimero)
+                        {
+                            tabAnterior = Tab;
+                            SeleccionarPrimero = false;
+                        }
+                        this.Cursor = Cursors.Arrow;
+                        // A collection is forced after each row here, and again once the reader is
+                        // closed.
+                        GC.Collect();                    
+                    }
+                    myReader.Close();
+                    myConnection.Close();
+                    GC.Collect();
+                    if (tabAnterior != null)
+                        uTabPrincipal.SelectedTab = tabAnterior;
+
+                    this.Cursor = Cursors.Arrow;
+                    ultraStatusBar1.Panels[0].Style = PanelStyle.Glass;
+                    ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                });
             }
         }
 
@@ -577,14 +586,15 @@ namespace AnalisisInformacion
                 dashboards1.ventas_mayoreo.Clear();
                 DAdaptador.Fill(dashboards1.ventas_mayoreo);
                 myConnection.Close();
-                grMayoreo.Enabled = true;             
-                ultraStatusBar1.Panels[0].Style = PanelStyle.ProgressBar;
-                ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
+                this.Invoke((MethodInvoker)delegate {
+                    grMayoreo.Enabled = true;             
+                    ultraStatusBar1.Panels[0].Style = PanelStyle.ProgressBar;
+                    ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
 
-                switch (Ver_Informacion_Dashboard)
-                {
-                    case VerInformacion.Mayoreo:
-                        Query = @"SELECT 
+                    switch (Ver_Informacion_Dashboard)
+                    {
+                        case VerInformacion.Mayoreo:
+                            Query = @"SELECT 
                                           d.dashboardid,
                                           d.nombre_tab,
                                           d.descripcion,
@@ -594,37 +604,38 @@ namespace AnalisisInformacion
                                 where origen_datos = 13 and
                                        visible and d.dashboards_mayoreo_galnelin
                                           order by d.orden_aparicion, d.dashboardid";
-                        break;
-                }
-                myConnection.Open();
-                PgSqlDataReader myReader = new PgSqlCommand(Query, myConnection).ExecuteReader();
-                bool SeleccionarPrimero = true;
-                UltraTab tabAnterior = null;
-                while (myReader.Read())
-                {
-                    this.Cursor = Cursors.WaitCursor;
-                    UltraTab Tab = uTabPrincipal.Tabs[myReader.GetInt32(0).ToString()];
-                    Tab.Enabled = true;
-                    
-                    ((cControlTablaPivote)Tab.TabPage.Controls[0]).DashboardCargado = false;
-
-                    if (SeleccionarPrimero)
-                    {
-                        tabAnterior = Tab;
-                        SeleccionarPrimero = false;
+                            break;
                     }
-                    this.Cursor = Cursors.Arrow;
-                    GC.Collect();
-                }
-                myReader.Close();
-                myConnection.Close();
-                GC.Collect();
-                if (tabAnterior != null)
-                    uTabPrincipal.SelectedTab = tabAnterior;
+                    myConnection.Open();
+                    PgSqlDataReader myReader = new PgSqlCommand(Query, myConnection).ExecuteReader();
+                    bool SeleccionarPrimero = true;
+                    UltraTab tabAnterior = null;
+                    while (myReader.Read())
+                    {
+                        this.Cursor = Cursors.WaitCursor;
+                        UltraTab Tab = uTabPrincipal.Tabs[myReader.GetInt32(0).ToString()];
+                        Tab.Enabled = true;
+                    
+                        ((cControlTablaPivote)Tab.TabPage.Controls[0]).DashboardCargado = false;
 
-                this.Cursor = Cursors.Arrow;
-                ultraStatusBar1.Panels[0].Style = PanelStyle.Glass;
-                ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                        if (SeleccionarPrimero)
+                        {
+                            tabAnterior = Tab;
+                            SeleccionarPrimero = false;
+                        }
+                        this.Cursor = Cursors.Arrow;
+                        GC.Collect();
+                    }
+                    myReader.Close();
+                    myConnection.Close();
+                    GC.Collect();
+                    if (tabAnterior != null)
+                        uTabPrincipal.SelectedTab = tabAnterior;
+
+                    this.Cursor = Cursors.Arrow;
+                    ultraStatusBar1.Panels[0].Style = PanelStyle.Glass;
+                    ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                });
             }
             
         }
@@ -699,17 +710,18 @@ namespace AnalisisInformacion
                 dashboards1.DatosTalleresGALNELINCotizado.Clear();
                 DAdaptador.Fill(dashboards1.DatosTalleresGALNELINCotizado);
                 myConnection.Close();
-                grMayoreo.Enabled = true;
-                grTalleresCotizado.Enabled = true;
-                ultraStatusBar1.Panels[0].Style = PanelStyle.ProgressBar;
-                ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
+                this.Invoke((MethodInvoker)delegate {
+                    grMayoreo.Enabled = true;
+                    grTalleresCotizado.Enabled = true;
+                    ultraStatusBar1.Panels[0].Style = PanelStyle.ProgressBar;
+                    ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
 
-                switch (Ver_Informacion_Dashboard)
-                {
-                    case VerInformacion.TalleresGALNELIN:
-                        // This filter narrows the workshop tabs to origen_datos 14; the tabs for
-                        // the sales detail are enabled by the other workshop loader.
-                        Query = @"SELECT 
+                    switch (Ver_Informacion_Dashboard)
+                    {
+                        case VerInformacion.TalleresGALNELIN:
+                            // This filter narrows the workshop tabs to origen_datos 14; the tabs for
+                            // the sales detail are enabled by the other workshop loader.
+                            Query = @"SELECT 
                                           d.dashboardid,
                                           d.nombre_tab,
                                           d.descripcion,
@@ -719,37 +731,38 @@ namespace AnalisisInformacion
                                 where origen_datos = 14 and
                                        visible and d.dashboards_talleres_galnelin
                                           order by d.orden_aparicion, d.dashboardid";
-                        break;
-                }
-                myConnection.Open();
-                PgSqlDataReader myReader = new PgSqlCommand(Query, myConnection).ExecuteReader();
-                bool SeleccionarPrimero = true;
-                UltraTab tabAnterior = null;
-                while (myReader.Read())
-                {
-                    this.Cursor = Cursors.WaitCursor;
-                    UltraTab Tab = uTabPrincipal.Tabs[myReader.GetInt32(0).ToString()];
-                    Tab.Enabled = true;
-
-                    ((cControlTablaPivote)Tab.TabPage.Controls[0]).DashboardCargado = false;
-
-                    if (SeleccionarPrimero)
-                    {
-                        tabAnterior = Tab;
-                        SeleccionarPrimero = false;
+                            break;
                     }
-                    this.Cursor = Cursors.Arrow;
-                    GC.Collect();
-                }
-                myReader.Close();
-                myConnection.Close();
-                GC.Collect();
-                if (tabAnterior != null)
-                    uTabPrincipal.SelectedTab = tabAnterior;
+                    myConnection.Open();
+                    PgSqlDataReader myReader = new PgSqlCommand(Query, myConnection).ExecuteReader();
+                    bool SeleccionarPrimero = true;
+                    UltraTab tabAnterior = null;
+                    while (myReader.Read())
+                    {
+                        this.Cursor = Cursors.WaitCursor;
+                        UltraTab Tab = uTabPrincipal.Tabs[myReader.GetInt32(0).ToString()];
+                        Tab.Enabled = true;
 
-                this.Cursor = Cursors.Arrow;
-                ultraStatusBar1.Panels[0].Style = PanelStyle.Glass;
-                ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                        ((cControlTablaPivote)Tab.TabPage.Controls[0]).DashboardCargado = false;
+
+                        if (SeleccionarPrimero)
+                        {
+                            tabAnterior = Tab;
+                            SeleccionarPrimero = false;
+                        }
+                        this.Cursor = Cursors.Arrow;
+                        GC.Collect();
+                    }
+                    myReader.Close();
+                    myConnection.Close();
+                    GC.Collect();
+                    if (tabAnterior != null)
+                        uTabPrincipal.SelectedTab = tabAnterior;
+
+                    this.Cursor = Cursors.Arrow;
+                    ultraStatusBar1.Panels[0].Style = PanelStyle.Glass;
+                    ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                });
             }
         }
         #endregion
