@@ -473,9 +473,9 @@ namespace AnalisisInformacion
                 uTabPrincipal.SelectedTab = uTabPrincipal.Tabs[((cControlTablaPivote)sender).dashboard_info_class.DashBoardID.ToString()];
             }
 
-            // When the control's connection is open it is closed and disposed, then replaced by
-            // the form's shared connection, so the control's next query uses psConnection.
-            if (((cControlTablaPivote)sender).psConnection.State == ConnectionState.Open)
+            // When the control's connection is open and is not the form's shared connection it is
+            // closed and disposed, then replaced by the shared one, so the control's next query uses psConnection.
+            if (((cControlTablaPivote)sender).psConnection != psConnection && ((cControlTablaPivote)sender).psConnection.State == ConnectionState.Open)
             {
                 ((cControlTablaPivote)sender).psConnection.Close();
                 if (((cControlTablaPivote)sender).psConnection != null)
@@ -505,9 +505,9 @@ namespace AnalisisInformacion
 
         private void ddToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // A new load is refused while backgroundWorker6 or backgroundWorker2 is busy, because
+            // A new load is refused while any background worker is busy, because
             // RunWorkerAsync on a busy worker throws.
-            if (!backgroundWorker6.IsBusy && !backgroundWorker2.IsBusy)
+            if (!AlgunTrabajadorOcupado())
             {
                 if (frmOrigenDatos.ShowDialog() == DialogResult.OK)
                 {
@@ -546,6 +546,16 @@ namespace AnalisisInformacion
             }
         }      
         
+        private bool AlgunTrabajadorOcupado()
+        {
+            return backgroundWorker2.IsBusy || backgroundWorker3.IsBusy || backgroundWorker4.IsBusy
+                || backgroundWorker6.IsBusy || bgwkrTeleventas.IsBusy || bgwkrTotalMesXTipoCliente.IsBusy
+                || bgwkrTotalMesXTipoCliente_resumido.IsBusy || bgwkrTotalVentasCredito.IsBusy
+                || bgwkrFacturadoVsCotizado.IsBusy || backgroundWorkerTalleresGALNELIN.IsBusy
+                || bgwkrMayoreo.IsBusy || bgwkrTalleresGalnelinCotizaciones.IsBusy
+                || bgwkTalleresGalnelinPorDia.IsBusy || bgwkDevoluciones.IsBusy || bgwkrCanalesVenta.IsBusy;
+        }
+
         private void CargarOrigenesDatos(int pAnioDesde, int pAnioHasta, int pAnioAnalisis)
         {
             this.Cursor = Cursors.WaitCursor;
@@ -560,9 +570,8 @@ namespace AnalisisInformacion
             
             ultraStatusBar1.Panels[0].Text = "Cargando set de datos...";
 
-            // All workers start at once; the menu handlers only check backgroundWorker2 and
-            // backgroundWorker6, so if any other worker is still running from a previous load its
-            // RunWorkerAsync throws.
+            // All workers start at once; the menu handlers refuse a new load while any of them is
+            // still running from a previous load, because RunWorkerAsync on a busy worker throws.
             backgroundWorker2.RunWorkerAsync();
             backgroundWorker3.RunWorkerAsync();
             backgroundWorker4.RunWorkerAsync();
@@ -763,7 +772,7 @@ namespace AnalisisInformacion
         {
             // Reload uses the years last accepted in the range dialog without showing it again,
             // with the same busy check as the data menu.
-            if (!backgroundWorker6.IsBusy && !backgroundWorker2.IsBusy)
+            if (!AlgunTrabajadorOcupado())
             {
                 ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.ProgressBar;
                 ultraStatusBar1.Panels[0].Text = "Cargando datos...Por Favor Espere";
