@@ -124,6 +124,7 @@ namespace AnalisisInformacion.EstadisticasExpertos
             da.Fill(dsDatosEstadisticos2.Filtros_Values);
 
             dsDatosEstadisticos2.Filtros.Clear();
+            txtSql_Where.Value = "";
             foreach (System.Data.DataColumn col in dsDatosEstadisticos2.Filtros_Values.Columns)
             {
                 dsDatosEstadisticos2.Filtros.Rows.Add(col.ColumnName.Substring(0,1).ToUpper() + col.ColumnName.Substring(1,col.ColumnName.Length - 1),"Todos los elementos...",DBNull.Value,DBNull.Value);
@@ -164,7 +165,18 @@ namespace AnalisisInformacion.EstadisticasExpertos
 
             Devart.Data.PostgreSql.PgSqlDataAdapter da = new Devart.Data.PostgreSql.PgSqlDataAdapter(cmd);
             dsDatosEstadisticos2.TablaConstruida.Clear();
-            da.Fill(dsDatosEstadisticos2.TablaConstruida);
+            try
+            {
+                da.Fill(dsDatosEstadisticos2.TablaConstruida);
+            }
+            catch (Exception ex)
+            {
+                cmdProcesarFiltros.Enabled = true;
+                lblestadoCargaDashboard.Text = "";
+                imgestado.Visible = false;
+                CajaDialogo.Error(" Error al procesar datos " + ex.Message);
+                return;
+            }
 
             grdDetalle.DisplayLayout.Bands[0].Columns["clienteid"].Hidden = true;
 

@@ -339,7 +339,18 @@ namespace AnalisisInformacion.EstadisticasExpertos
            
             PgSqlDataAdapter pAdapter = new PgSqlDataAdapter(psCommand);
             System.Data.DataTable pTable = new System.Data.DataTable("dt1");
-            pAdapter.Fill(pTable);
+            try
+            {
+                pAdapter.Fill(pTable);
+            }
+            catch (Exception ex)
+            {
+                cmdProcesarFiltros.Enabled = true;
+                lblestadoCargaDashboard.Text = "";
+                imgestado.Visible = false;
+                CajaDialogo.Error(" Error al procesar datos " + ex.Message);
+                return;
+            }
             grdResultSet.DataSource = pTable;
             grdFiltros.Enabled = false;
             cmdProcesarFiltros.Enabled = false;
@@ -677,8 +688,8 @@ namespace AnalisisInformacion.EstadisticasExpertos
         {
             if (PrimeraVez == true)
             {
-                cambiarOrigenDeDatosToolStripMenuItem_Click_1 (sender, e);
                 PrimeraVez = false;
+                cambiarOrigenDeDatosToolStripMenuItem_Click_1 (sender, e);
             }
         }
 

@@ -137,6 +137,7 @@ namespace AnalisisInformacion.EstadisticasExpertos
             psAdapter.Fill(dsCreditoMes1.Filtros_Values);
 
             dsCreditoMes1.Filtros.Clear();
+            txtSql_Where.Value = "";
             foreach (DataColumn dsC in dsCreditoMes1.Filtros_Values.Columns)
             {
                 object[] values = { dsC.ColumnName.Substring(0, 1).ToUpper() + dsC.ColumnName.Substring(1, dsC.ColumnName.Length - 1), "Todos los elementos...", DBNull.Value, DBNull.Value };
@@ -207,7 +208,18 @@ namespace AnalisisInformacion.EstadisticasExpertos
             psCmd.Parameters.Add("anio", PgSqlType.Int).Value = frm_Origen_Tiempo.cmbAnio.Value;            
             PgSqlDataAdapter psAdapter = new PgSqlDataAdapter(psCmd);
             dsCreditoMes1.TablaConstruida.Clear();
-            psAdapter.Fill(dsCreditoMes1.TablaConstruida);
+            try
+            {
+                psAdapter.Fill(dsCreditoMes1.TablaConstruida);
+            }
+            catch (Exception ex)
+            {
+                cmdProcesarFiltros.Enabled = true;
+                lblestadoCargaDashboard.Text = "";
+                imgestado.Visible = false;
+                CajaDialogo.Error(" Error al procesar datos " + ex.Message);
+                return;
+            }
 
             
 
@@ -659,8 +671,8 @@ namespace AnalisisInformacion.EstadisticasExpertos
         {
             if (PrimeraVez)
             {
-                cambiarOrigenDeDatosToolStripMenuItem_Click_1(sender, e);
                 PrimeraVez = false;
+                cambiarOrigenDeDatosToolStripMenuItem_Click_1(sender, e);
             }
         }
 
