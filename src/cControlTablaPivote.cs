@@ -169,7 +169,7 @@ namespace AnalisisInformacion {
 									wherex = ConstruirWhere(campox, eleSeleccionados);
 										if (wx=="") {
 											wx += wherex;
-										} else {
+										} else if (wherex != "") {
 											wx = wx + " and " + wherex;
 										}
 								}
