@@ -185,7 +185,7 @@ namespace AnalisisInformacion
                     uTabPrincipal.SelectedTab = uTabPrincipal.Tabs[((cControlTablaPivote)sender).dashboard_info_class.DashBoardID.ToString()];
 
                 //Cerrar Coneccion ya que ya no va a ser utilizada
-                if (((cControlTablaPivote)sender).psConnection.State == ConnectionState.Open)
+                if (((cControlTablaPivote)sender).psConnection != this.psConnection && ((cControlTablaPivote)sender).psConnection.State == ConnectionState.Open)
                 {
                     ((cControlTablaPivote)sender).psConnection.Close();
 
@@ -208,7 +208,7 @@ namespace AnalisisInformacion
                     uTabPrincipal.SelectedTab = uTabPrincipal.Tabs[((cControlTablaPlana)sender).dashboard_info_class.DashBoardID.ToString()];
 
                 //Cerrar Coneccion ya que ya no va a ser utilizada
-                if (((cControlTablaPlana)sender).psConnection.State == ConnectionState.Open)
+                if (((cControlTablaPlana)sender).psConnection != this.psConnection && ((cControlTablaPlana)sender).psConnection.State == ConnectionState.Open)
                 {
                     ((cControlTablaPlana)sender).psConnection.Close();
 
