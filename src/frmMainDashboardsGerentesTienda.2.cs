@@ -118,29 +118,30 @@ namespace AnalisisInformacion
                     // Tabs 21, 22 and 23 are the dashboards that take dates. If one of them is
                     // active and not yet built, its pivot control is hidden and ConfigurarControl
                     // is run on a separate thread, with the control passed as the argument.
-                    if ((uTabPrincipal.ActiveTab.Key == "22") || (uTabPrincipal.ActiveTab.Key == "23") || (uTabPrincipal.ActiveTab.Key == "21"))
-                    {
-                        Control cDasboard = uTabPrincipal.ActiveTab.TabPage.Controls[0];
-                        if (!(((AnalisisInformacion.cControlTablaPivote)cDasboard).DashboardCargado))
+                    this.Invoke((MethodInvoker)delegate {
+                        if ((uTabPrincipal.ActiveTab.Key == "22") || (uTabPrincipal.ActiveTab.Key == "23") || (uTabPrincipal.ActiveTab.Key == "21"))
                         {
-                            ((AnalisisInformacion.cControlTablaPivote)cDasboard).Visible = false;
-                            ((AnalisisInformacion.cControlTablaPivote)cDasboard).DashboardCargado = false;
-                            System.Threading.Thread hilo = new System.Threading.Thread(ConfigurarControl);
-                            hilo.Start(((AnalisisInformacion.cControlTablaPivote)(uTabPrincipal.ActiveTab.TabPage.Controls[0])));
+                            Control cDasboard = uTabPrincipal.ActiveTab.TabPage.Controls[0];
+                            if (!(((AnalisisInformacion.cControlTablaPivote)cDasboard).DashboardCargado))
+                            {
+                                ((AnalisisInformacion.cControlTablaPivote)cDasboard).Visible = false;
+                                ((AnalisisInformacion.cControlTablaPivote)cDasboard).DashboardCargado = false;
+                                System.Threading.Thread hilo = new System.Threading.Thread(ConfigurarControl);
+                                hilo.Start(((AnalisisInformacion.cControlTablaPivote)(uTabPrincipal.ActiveTab.TabPage.Controls[0])));
+                            }
                         }
-                    }
 
-                    localConnection.Close();
-                    grdClientexExpertos.Enabled = true;
-                    DatosTabla2Cargados = true;
+                        localConnection.Close();
+                        grdClientexExpertos.Enabled = true;
+                        DatosTabla2Cargados = true;
 
-                    ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.ProgressBar;
-                    ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
+                        ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.ProgressBar;
+                        ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
 
-                    switch (Ver_Informacion_Dashboard)
-                    {
-                        case VerInformacion.Gerente_General:
-                            lcSqlStatement = @"SELECT 
+                        switch (Ver_Informacion_Dashboard)
+                        {
+                            case VerInformacion.Gerente_General:
+                                lcSqlStatement = @"SELECT 
                                           d.dashboardid,
                                           d.nombre_tab,
                                           d.descripcion,
@@ -151,10 +152,10 @@ namespace AnalisisInformacion
                                  where origen_datos = 3 and
                                        visible and d.mostrar_gerencia_general
                                           order by d.orden_aparicion, d.dashboardid";
-                            break;
+                                break;
 
-                        case VerInformacion.Gerente_Tienda:
-                            lcSqlStatement = @"SELECT 
+                            case VerInformacion.Gerente_Tienda:
+                                lcSqlStatement = @"SELECT 
                                           d.dashboardid,
                                           d.nombre_tab,
                                           d.descripcion,
@@ -165,15 +166,16 @@ namespace AnalisisInformacion
                                  where origen_datos = 3 and
                                        visible and d.mostrar_gerentes_tienda
                                           order by d.orden_aparicion, d.dashboardid";
-                            break;
-                    }
+                                break;
+                        }
 
-                    ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Default;
-                    ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                        ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Default;
+                        ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
 
-                    // Clearing the flag means that a later run of this worker without new dates
-                    // does nothing.
-                    DefinioFechasDashBoarClientesExpertos = false;
+                        // Clearing the flag means that a later run of this worker without new dates
+                        // does nothing.
+                        DefinioFechasDashBoarClientesExpertos = false;
+                    });
                 }
             }
             #endregion
@@ -243,16 +245,17 @@ namespace AnalisisInformacion
                 localAdapter.Fill(dashboards1.ventas_productos_marcados_para_inhabilitar);
 
                 localConnection.Close();
-                grdSeguimientoProductoMarcadosParaInhabilitar.Enabled = true;
-                DatosTabla2Cargados = true;
+                this.Invoke((MethodInvoker)delegate {
+                    grdSeguimientoProductoMarcadosParaInhabilitar.Enabled = true;
+                    DatosTabla2Cargados = true;
 
-                ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.ProgressBar;
-                ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
+                    ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.ProgressBar;
+                    ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
 
-                switch (Ver_Informacion_Dashboard)
-                {
-                    case VerInformacion.Gerente_General:
-                        lcSqlStatement = @"SELECT 
+                    switch (Ver_Informacion_Dashboard)
+                    {
+                        case VerInformacion.Gerente_General:
+                            lcSqlStatement = @"SELECT 
                                           d.dashboardid,
                                           d.nombre_tab,
                                           d.descripcion,
@@ -264,10 +267,10 @@ namespace AnalisisInformacion
                                        visible and d.mostrar_gerencia_general
                                           order by d.orden_aparicion, d.dashboardid";
 
-                        break;
+                            break;
 
-                    case VerInformacion.Gerente_Tienda:
-                        lcSqlStatement = @"SELECT 
+                        case VerInformacion.Gerente_Tienda:
+                            lcSqlStatement = @"SELECT 
                                           d.dashboardid,
                                           d.nombre_tab,
                                           d.descripcion,
@@ -278,37 +281,38 @@ namespace AnalisisInformacion
                                  where origen_datos = 4 and
                                        visible and d.mostrar_gerentes_tienda
                                           order by d.orden_aparicion, d.dashboardid";
-                        break;
-                }
+                            break;
+                    }
 
 
-                // The same connection is opened again for the second query. It was closed above
-                // after the fill.
-                localConnection.Open();
-                localCommand = new PgSqlCommand(lcSqlStatement, localConnection);
+                    // The same connection is opened again for the second query. It was closed above
+                    // after the fill.
+                    localConnection.Open();
+                    localCommand = new PgSqlCommand(lcSqlStatement, localConnection);
 
 
-                PgSqlDataReader localReader = localCommand.ExecuteReader();
+                    PgSqlDataReader localReader = localCommand.ExecuteReader();
 
-                // Each row returned is a dashboardid, and it is used as the key of an existing tab
-                // in uTabPrincipal. A dashboard with no matching tab would make the indexer fail.
-                // Clearing DashboardCargado makes the pivot reload the new data the next time its
-                // tab is selected.
-                while (localReader.Read())
-                {
-                    this.Cursor = Cursors.WaitCursor;
-                    UltraTab cTabInformacion = uTabPrincipal.Tabs[localReader.GetInt32(0).ToString()];
-                    cTabInformacion.Enabled = true;
-                    ((AnalisisInformacion.cControlTablaPivote)cTabInformacion.TabPage.Controls[0]).DashboardCargado = false;
+                    // Each row returned is a dashboardid, and it is used as the key of an existing tab
+                    // in uTabPrincipal. A dashboard with no matching tab would make the indexer fail.
+                    // Clearing DashboardCargado makes the pivot reload the new data the next time its
+                    // tab is selected.
+                    while (localReader.Read())
+                    {
+                        this.Cursor = Cursors.WaitCursor;
+                        UltraTab cTabInformacion = uTabPrincipal.Tabs[localReader.GetInt32(0).ToString()];
+                        cTabInformacion.Enabled = true;
+                        ((AnalisisInformacion.cControlTablaPivote)cTabInformacion.TabPage.Controls[0]).DashboardCargado = false;
 
+                        this.Cursor = Cursors.Arrow;
+                    }
+
+                    localReader.Close();
+                    localConnection.Close();
                     this.Cursor = Cursors.Arrow;
-                }
-
-                localReader.Close();
-                localConnection.Close();
-                this.Cursor = Cursors.Arrow;
-                ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Default;
-                ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                    ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Default;
+                    ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                });
 
             }
             #endregion
@@ -408,15 +412,16 @@ namespace AnalisisInformacion
                 localAdapter.Fill(dashboards1.EstadisticasVentasMesSemanaDiaSegmetadoTaller);
 
                 localConnection.Close();
-                grdVentasUtilidadesSegmendatasSemanaMesDia.Enabled = true;
-                DatosTabla2Cargados = true;
-                ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.ProgressBar;
-                ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
+                this.Invoke((MethodInvoker)delegate {
+                    grdVentasUtilidadesSegmendatasSemanaMesDia.Enabled = true;
+                    DatosTabla2Cargados = true;
+                    ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.ProgressBar;
+                    ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
 
-                switch (Ver_Informacion_Dashboard)
-                {
-                    case VerInformacion.Gerente_General:
-                        lcSqlStatement = @"SELECT 
+                    switch (Ver_Informacion_Dashboard)
+                    {
+                        case VerInformacion.Gerente_General:
+                            lcSqlStatement = @"SELECT 
                                           d.dashboardid,
                                           d.nombre_tab,
                                           d.descripcion,
@@ -428,10 +433,10 @@ namespace AnalisisInformacion
                                        visible and d.mostrar_gerencia_general
                                           order by d.orden_aparicion, d.dashboardid";
 
-                        break;
+                            break;
 
-                    case VerInformacion.Gerente_Tienda:
-                        lcSqlStatement = @"SELECT 
+                        case VerInformacion.Gerente_Tienda:
+                            lcSqlStatement = @"SELECT 
                                           d.dashboardid,
                                           d.nombre_tab,
                                           d.descripcion,
@@ -442,45 +447,46 @@ namespace AnalisisInformacion
                                  where origen_datos = 6 and
                                        visible and d.mostrar_gerentes_tienda
                                           order by d.orden_aparicion, d.dashboardid";
-                        break;
-                }
+                            break;
+                    }
 
 
-                localConnection.Open();
-                localCommand = new PgSqlCommand(lcSqlStatement, localConnection);
+                    localConnection.Open();
+                    localCommand = new PgSqlCommand(lcSqlStatement, localConnection);
                 
 
-                PgSqlDataReader localReader = localCommand.ExecuteReader();
-                // Only the first row enables SeleccionarTab. Because the query orders by
-                // orden_aparicion, that row is the first dashboard in display order, and it
-                // becomes the selected tab after the reader is closed.
-                bool Selecciona = true;
-                UltraTab SeleccionarTab = null;
-                while (localReader.Read())
-                {
-                    this.Cursor = Cursors.WaitCursor;
-                    UltraTab cTabInformacion = uTabPrincipal.Tabs[localReader.GetInt32(0).ToString()];
-                    cTabInformacion.Enabled = true;
-                    ((AnalisisInformacion.cControlTablaPivote)cTabInformacion.TabPage.Controls[0]).DashboardCargado = false;
-                    if (Selecciona)
+                    PgSqlDataReader localReader = localCommand.ExecuteReader();
+                    // Only the first row enables SeleccionarTab. Because the query orders by
+                    // orden_aparicion, that row is the first dashboard in display order, and it
+                    // becomes the selected tab after the reader is closed.
+                    bool Selecciona = true;
+                    UltraTab SeleccionarTab = null;
+                    while (localReader.Read())
                     {
-                        SeleccionarTab = cTabInformacion;
-                        Selecciona = false;
+                        this.Cursor = Cursors.WaitCursor;
+                        UltraTab cTabInformacion = uTabPrincipal.Tabs[localReader.GetInt32(0).ToString()];
+                        cTabInformacion.Enabled = true;
+                        ((AnalisisInformacion.cControlTablaPivote)cTabInformacion.TabPage.Controls[0]).DashboardCargado = false;
+                        if (Selecciona)
+                        {
+                            SeleccionarTab = cTabInformacion;
+                            Selecciona = false;
+                        }
+                        this.Cursor = Cursors.Arrow;
                     }
+
+                    localReader.Close();
+                    localConnection.Close();
+                    // If no dashboard row came back, the current tab stays selected.
+                    if (SeleccionarTab != null)
+                    {
+                        uTabPrincipal.SelectedTab = SeleccionarTab;
+                    }
+
                     this.Cursor = Cursors.Arrow;
-                }
-
-                localReader.Close();
-                localConnection.Close();
-                // If no dashboard row came back, the current tab stays selected.
-                if (SeleccionarTab != null)
-                {
-                    uTabPrincipal.SelectedTab = SeleccionarTab;
-                }
-
-                this.Cursor = Cursors.Arrow;
-                ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Default;
-                ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                    ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Default;
+                    ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                });
 
             }
             #endregion
@@ -671,15 +677,16 @@ namespace AnalisisInformacion
                 localAdapter.Fill(dashboards1.Estadisticas_Televentas);
 
                 localConnection.Close();
-                grdTeleventas.Enabled = true;
-                DatosTabla2Cargados = true;
-                ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.ProgressBar;
-                ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
+                this.Invoke((MethodInvoker)delegate {
+                    grdTeleventas.Enabled = true;
+                    DatosTabla2Cargados = true;
+                    ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.ProgressBar;
+                    ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
 
-                switch (Ver_Informacion_Dashboard)
-                {
-                    case VerInformacion.Supervisor_Televentas:
-                        lcSqlStatement = @"SELECT 
+                    switch (Ver_Informacion_Dashboard)
+                    {
+                        case VerInformacion.Supervisor_Televentas:
+                            lcSqlStatement = @"SELECT 
                                           d.dashboardid,
                                           d.nombre_tab,
                                           d.descripcion,
@@ -690,45 +697,46 @@ namespace AnalisisInformacion
                                  where origen_datos = 7 and
                                        visible and d.dashboard_para_televentas
                                           order by d.orden_aparicion, d.dashboardid";
-                        break;
-                }
-
-                // For views other than telesales no dashboard query is built, so tabs are neither
-                // enabled nor selected.
-                if (lcSqlStatement == "")
-                    return;
-
-                localConnection.Open();
-                localCommand = new PgSqlCommand(lcSqlStatement, localConnection);
-
-
-                PgSqlDataReader localReader = localCommand.ExecuteReader();
-                bool Selecciona = true;
-               UltraTab SeleccionarTab = null;
-                while (localReader.Read())
-                {
-                    this.Cursor = Cursors.WaitCursor;
-                    UltraTab cTabInformacion = uTabPrincipal.Tabs[localReader.GetInt32(0).ToString()];
-                    cTabInformacion.Enabled = true;
-                    ((AnalisisInformacion.cControlTablaPivote)cTabInformacion.TabPage.Controls[0]).DashboardCargado = false;
-                    if (Selecciona)
-                    {
-                        SeleccionarTab = cTabInformacion;
-                        Selecciona = false;
+                            break;
                     }
+
+                    // For views other than telesales no dashboard query is built, so tabs are neither
+                    // enabled nor selected.
+                    if (lcSqlStatement == "")
+                        return;
+
+                    localConnection.Open();
+                    localCommand = new PgSqlCommand(lcSqlStatement, localConnection);
+
+
+                    PgSqlDataReader localReader = localCommand.ExecuteReader();
+                    bool Selecciona = true;
+                   UltraTab SeleccionarTab = null;
+                    while (localReader.Read())
+                    {
+                        this.Cursor = Cursors.WaitCursor;
+                        UltraTab cTabInformacion = uTabPrincipal.Tabs[localReader.GetInt32(0).ToString()];
+                        cTabInformacion.Enabled = true;
+                        ((AnalisisInformacion.cControlTablaPivote)cTabInformacion.TabPage.Controls[0]).DashboardCargado = false;
+                        if (Selecciona)
+                        {
+                            SeleccionarTab = cTabInformacion;
+                            Selecciona = false;
+                        }
+                        this.Cursor = Cursors.Arrow;
+                    }
+
+                    localReader.Close();
+                    localConnection.Close();
+                    if (SeleccionarTab != null)
+                    {
+                        uTabPrincipal.SelectedTab = SeleccionarTab;
+                    }
+
                     this.Cursor = Cursors.Arrow;
-                }
-
-                localReader.Close();
-                localConnection.Close();
-                if (SeleccionarTab != null)
-                {
-                    uTabPrincipal.SelectedTab = SeleccionarTab;
-                }
-
-                this.Cursor = Cursors.Arrow;
-                ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Default;
-                ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                    ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Default;
+                    ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                });
 
             }
 

@@ -111,17 +111,18 @@ namespace AnalisisInformacion
                 // list, so both queries use the same connection object one after the other.
                 pgConnec.Close();
 
-                //Cuando la tabla se termina de cargar se habilitan las tabs
-                grTalleresGalnelinPorDia.Enabled = true;
+                this.Invoke((MethodInvoker)delegate {
+                    //Cuando la tabla se termina de cargar se habilitan las tabs
+                    grTalleresGalnelinPorDia.Enabled = true;
 
-                ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Date;
-                ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
+                    ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Date;
+                    ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
 
-                // This is the same check as for the data query, so reaching this point means this
-                // branch runs.
-                if (Ver_Informacion_Dashboard == VerInformacion.TalleresGALNELIN)
-                {
-                    sSql = @"SELECT 
+                    // This is the same check as for the data query, so reaching this point means this
+                    // branch runs.
+                    if (Ver_Informacion_Dashboard == VerInformacion.TalleresGALNELIN)
+                    {
+                        sSql = @"SELECT 
                                           d.dashboardid,
                                           d.nombre_tab,
                                           d.descripcion,
@@ -131,24 +132,25 @@ namespace AnalisisInformacion
                                 where origen_datos = 15 and
                                        visible and d.dashboards_talleres_galnelin
                                           order by d.orden_aparicion, d.dashboardid";
-                }
-                pgConnec.Open();
-                PgSqlCommand query2 = new PgSqlCommand(sSql, pgConnec);
-                PgSqlDataReader querydr2 = query2.ExecuteReader();
-                while (querydr2.Read())
-                {
-                    UltraTab cTabInformacion = uTabPrincipal.Tabs[querydr2.GetInt32(0).ToString()];
-                    cTabInformacion.Enabled = true;
-                    ((AnalisisInformacion.cControlTablaPivote)cTabInformacion.TabPage.Controls[0]).DashboardCargado = false;
-                }
-                querydr2.Close();
-                pgConnec.Close();
+                    }
+                    pgConnec.Open();
+                    PgSqlCommand query2 = new PgSqlCommand(sSql, pgConnec);
+                    PgSqlDataReader querydr2 = query2.ExecuteReader();
+                    while (querydr2.Read())
+                    {
+                        UltraTab cTabInformacion = uTabPrincipal.Tabs[querydr2.GetInt32(0).ToString()];
+                        cTabInformacion.Enabled = true;
+                        ((AnalisisInformacion.cControlTablaPivote)cTabInformacion.TabPage.Controls[0]).DashboardCargado = false;
+                    }
+                    querydr2.Close();
+                    pgConnec.Close();
 
-                DefinioFechasDashboarTallerDia = false;
-                this.Cursor = System.Windows.Forms.Cursors.Arrow;
+                    DefinioFechasDashboarTallerDia = false;
+                    this.Cursor = System.Windows.Forms.Cursors.Arrow;
 
-                ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Default;
-                ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                    ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Default;
+                    ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                });
             }
 
         }
@@ -215,18 +217,19 @@ namespace AnalisisInformacion
 
                 pgConnec.Close();
 
-                //Cuando la tabla se termina de cargar se habilitan las tabs
-                grTotalMesPorTipoClienteResumido.Enabled = true;
-                // This is set only after the table is filled and the grid enabled. Code reading it
-                // sees true only after a complete load.
-                DatosTablaTotalXMesXTipoClienteCargados = true;
+                this.Invoke((MethodInvoker)delegate {
+                    //Cuando la tabla se termina de cargar se habilitan las tabs
+                    grTotalMesPorTipoClienteResumido.Enabled = true;
+                    // This is set only after the table is filled and the grid enabled. Code reading it
+                    // sees true only after a complete load.
+                    DatosTablaTotalXMesXTipoClienteCargados = true;
 
-                ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Date;
-                ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
+                    ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Date;
+                    ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
 
-                if (Ver_Informacion_Dashboard == VerInformacion.Estrategia_Mercadeo)
-                {
-                    sSql = @"SELECT 
+                    if (Ver_Informacion_Dashboard == VerInformacion.Estrategia_Mercadeo)
+                    {
+                        sSql = @"SELECT 
                                           d.dashboardid,
                                           d.nombre_tab,
                                           d.descripcion,
@@ -237,56 +240,57 @@ namespace AnalisisInformacion
                                  where origen_datos = 16 and
                                        visible and d.mostrar_mercadeo
                                           order by d.orden_aparicion, d.dashboardid";                                          
-                }
-                // The connection was closed after the fill. It is reopened here for the dashboard
-                // list query.
-                pgConnec.Open();
-                PgSqlCommand query2 = new PgSqlCommand(sSql, pgConnec);
-                PgSqlDataReader querydr2 = query2.ExecuteReader();
+                    }
+                    // The connection was closed after the fill. It is reopened here for the dashboard
+                    // list query.
+                    pgConnec.Open();
+                    PgSqlCommand query2 = new PgSqlCommand(sSql, pgConnec);
+                    PgSqlDataReader querydr2 = query2.ExecuteReader();
 
-                bool bPrimero = true;
-                Infragistics.Win.UltraWinTabControl.UltraTab tabxSeleccionar = null;
-                while (querydr2.Read())
-                {
-                    this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-
-                    Infragistics.Win.UltraWinTabControl.UltraTab ultraTab1;
-
-                    // Primera Pestaña
-                    ultraTab1 = uTabPrincipal.Tabs[querydr2.GetInt32(0).ToString()];
-                    ultraTab1.Enabled = true;
-                    //Recargar el dashboard cuando lo seleccione
-                    cControlTablaPivote ctrlTempPivot;
-                    // The first control on the tab page must be a cControlTablaPivote, or this
-                    // cast throws.
-                    ctrlTempPivot = (cControlTablaPivote)ultraTab1.TabPage.Controls[0];
-                    // This marks the pivot as stale, so it rebuilds from the freshly filled table.
-                    ctrlTempPivot.DashboardCargado = false;
-
-                    // Only the first row is kept for selection. With the query's order, that is
-                    // the lowest orden_aparicion, with ties going to the lowest dashboardid.
-                    if (bPrimero)
+                    bool bPrimero = true;
+                    Infragistics.Win.UltraWinTabControl.UltraTab tabxSeleccionar = null;
+                    while (querydr2.Read())
                     {
-                        tabxSeleccionar = ultraTab1;
-                        bPrimero = false;
+                        this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
+
+                        Infragistics.Win.UltraWinTabControl.UltraTab ultraTab1;
+
+                        // Primera Pestaña
+                        ultraTab1 = uTabPrincipal.Tabs[querydr2.GetInt32(0).ToString()];
+                        ultraTab1.Enabled = true;
+                        //Recargar el dashboard cuando lo seleccione
+                        cControlTablaPivote ctrlTempPivot;
+                        // The first control on the tab page must be a cControlTablaPivote, or this
+                        // cast throws.
+                        ctrlTempPivot = (cControlTablaPivote)ultraTab1.TabPage.Controls[0];
+                        // This marks the pivot as stale, so it rebuilds from the freshly filled table.
+                        ctrlTempPivot.DashboardCargado = false;
+
+                        // Only the first row is kept for selection. With the query's order, that is
+                        // the lowest orden_aparicion, with ties going to the lowest dashboardid.
+                        if (bPrimero)
+                        {
+                            tabxSeleccionar = ultraTab1;
+                            bPrimero = false;
+                        }
+                        this.Cursor = System.Windows.Forms.Cursors.Arrow;
+                    }
+                    // The reader is closed before the connection. The tab selection below does not
+                    // need the database.
+                    querydr2.Close();
+                    pgConnec.Close();
+
+                    // When no dashboard row matches, the tab that was already selected stays selected.
+                    if (tabxSeleccionar != null)
+                    {
+                        uTabPrincipal.SelectedTab = tabxSeleccionar;
                     }
                     this.Cursor = System.Windows.Forms.Cursors.Arrow;
-                }
-                // The reader is closed before the connection. The tab selection below does not
-                // need the database.
-                querydr2.Close();
-                pgConnec.Close();
-
-                // When no dashboard row matches, the tab that was already selected stays selected.
-                if (tabxSeleccionar != null)
-                {
-                    uTabPrincipal.SelectedTab = tabxSeleccionar;
-                }
-                this.Cursor = System.Windows.Forms.Cursors.Arrow;
 
 
-                ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Default;
-                ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                    ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Default;
+                    ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                });
             }
         }
 
@@ -353,19 +357,20 @@ namespace AnalisisInformacion
 
                 pgConnec.Close();
 
-                //Cuando la tabla se termina de cargar se habilitan las tabs
-                grdDevoluciones.Enabled = true;
-                DatosTabla2Cargados = true;
+                this.Invoke((MethodInvoker)delegate {
+                    //Cuando la tabla se termina de cargar se habilitan las tabs
+                    grdDevoluciones.Enabled = true;
+                    DatosTabla2Cargados = true;
 
-                ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Date;
-                ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
+                    ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Date;
+                    ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
 
 
-                // This is the same view check as the data query, so the dashboard list query is
-                // always built once the fill has happened.
-                if (Ver_Informacion_Dashboard == VerInformacion.Devoluciones)
-                {
-                    sSql = @"SELECT 
+                    // This is the same view check as the data query, so the dashboard list query is
+                    // always built once the fill has happened.
+                    if (Ver_Informacion_Dashboard == VerInformacion.Devoluciones)
+                    {
+                        sSql = @"SELECT 
                                           d.dashboardid,
                                           d.nombre_tab,
                                           d.descripcion,
@@ -376,51 +381,52 @@ namespace AnalisisInformacion
                                  where origen_datos = 17 and
                                        visible and d.es_dashboard_devoluciones
                                           order by d.orden_aparicion, d.dashboardid";
-                }
-                // sSql still holds the data query if the branch above did not run. This check only
-                // stops an empty statement.
-                if(sSql=="")
-                    return;
-                pgConnec.Open();
-                // A new command is used for the dashboard list, so the year parameters of the data
-                // query are not carried into a query that has no placeholders for them.
-                pgComm = new PgSqlCommand(sSql, pgConnec);
-                PgSqlDataReader querydr2 = pgComm.ExecuteReader();
+                    }
+                    // sSql still holds the data query if the branch above did not run. This check only
+                    // stops an empty statement.
+                    if(sSql=="")
+                        return;
+                    pgConnec.Open();
+                    // A new command is used for the dashboard list, so the year parameters of the data
+                    // query are not carried into a query that has no placeholders for them.
+                    pgComm = new PgSqlCommand(sSql, pgConnec);
+                    PgSqlDataReader querydr2 = pgComm.ExecuteReader();
 
-                bool bPrimero = true;
-                Infragistics.Win.UltraWinTabControl.UltraTab tabxSeleccionar = null;
-                while (querydr2.Read())
-                {
-                    this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-
-                    Infragistics.Win.UltraWinTabControl.UltraTab ultraTab1;
-
-                    // Primera Pestaña
-                    ultraTab1 = uTabPrincipal.Tabs[querydr2.GetInt32(0).ToString()];
-                    ultraTab1.Enabled = true;
-                    //Recargar el dashboard cuando lo seleccione
-                    cControlTablaPivote ctrlTempPivot;
-                    ctrlTempPivot = (cControlTablaPivote)ultraTab1.TabPage.Controls[0];
-                    ctrlTempPivot.DashboardCargado = false;
-
-                    if (bPrimero)
+                    bool bPrimero = true;
+                    Infragistics.Win.UltraWinTabControl.UltraTab tabxSeleccionar = null;
+                    while (querydr2.Read())
                     {
-                        tabxSeleccionar = ultraTab1;
-                        bPrimero = false;
+                        this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
+
+                        Infragistics.Win.UltraWinTabControl.UltraTab ultraTab1;
+
+                        // Primera Pestaña
+                        ultraTab1 = uTabPrincipal.Tabs[querydr2.GetInt32(0).ToString()];
+                        ultraTab1.Enabled = true;
+                        //Recargar el dashboard cuando lo seleccione
+                        cControlTablaPivote ctrlTempPivot;
+                        ctrlTempPivot = (cControlTablaPivote)ultraTab1.TabPage.Controls[0];
+                        ctrlTempPivot.DashboardCargado = false;
+
+                        if (bPrimero)
+                        {
+                            tabxSeleccionar = ultraTab1;
+                            bPrimero = false;
+                        }
+                        this.Cursor = System.Windows.Forms.Cursors.Arrow;
+                    }
+                    querydr2.Close();
+                    pgConnec.Close();
+
+                    if (tabxSeleccionar != null)
+                    {
+                        uTabPrincipal.SelectedTab = tabxSeleccionar;
                     }
                     this.Cursor = System.Windows.Forms.Cursors.Arrow;
-                }
-                querydr2.Close();
-                pgConnec.Close();
 
-                if (tabxSeleccionar != null)
-                {
-                    uTabPrincipal.SelectedTab = tabxSeleccionar;
-                }
-                this.Cursor = System.Windows.Forms.Cursors.Arrow;
-
-                ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Default;
-                ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                    ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Default;
+                    ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                });
             }
         }
 
@@ -486,17 +492,18 @@ namespace AnalisisInformacion
 
                 pgConnec.Close();
 
-                //Cuando la tabla se termina de cargar se habilitan las tabs
-                grdVentasUtilidadesSegmendatasSemanaMesDia.Enabled = true;
-                DatosTabla2Cargados = true;
+                this.Invoke((MethodInvoker)delegate {
+                    //Cuando la tabla se termina de cargar se habilitan las tabs
+                    grdVentasUtilidadesSegmendatasSemanaMesDia.Enabled = true;
+                    DatosTabla2Cargados = true;
 
-                ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Date;
-                ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
+                    ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Date;
+                    ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
 
 
-                if (Ver_Informacion_Dashboard == VerInformacion.Canales_Venta)
-                {
-                    sSql = @"SELECT 
+                    if (Ver_Informacion_Dashboard == VerInformacion.Canales_Venta)
+                    {
+                        sSql = @"SELECT 
                                           d.dashboardid,
                                           d.nombre_tab,
                                           d.descripcion,
@@ -507,48 +514,49 @@ namespace AnalisisInformacion
                                  where origen_datos = 6 and
                                        visible and d.es_dashboards_canales_venta
                                           order by d.orden_aparicion, d.dashboardid";
-                }
-                // The connection is reopened because it was closed right after the fill.
-                pgConnec.Open();
-                pgComm = new PgSqlCommand(sSql, pgConnec);
-                PgSqlDataReader querydr2 = pgComm.ExecuteReader();
+                    }
+                    // The connection is reopened because it was closed right after the fill.
+                    pgConnec.Open();
+                    pgComm = new PgSqlCommand(sSql, pgConnec);
+                    PgSqlDataReader querydr2 = pgComm.ExecuteReader();
 
-                bool bPrimero = true;
-                Infragistics.Win.UltraWinTabControl.UltraTab tabxSeleccionar = null;
-                while (querydr2.Read())
-                {
-                    this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-
-                    Infragistics.Win.UltraWinTabControl.UltraTab ultraTab1;
-
-                    // Primera Pestaña
-                    ultraTab1 = uTabPrincipal.Tabs[querydr2.GetInt32(0).ToString()];
-                    ultraTab1.Enabled = true;
-                    //Recargar el dashboard cuando lo seleccione
-                    cControlTablaPivote ctrlTempPivot;
-                    ctrlTempPivot = (cControlTablaPivote)ultraTab1.TabPage.Controls[0];
-                    ctrlTempPivot.DashboardCargado = false;
-
-                    if (bPrimero)
+                    bool bPrimero = true;
+                    Infragistics.Win.UltraWinTabControl.UltraTab tabxSeleccionar = null;
+                    while (querydr2.Read())
                     {
-                        tabxSeleccionar = ultraTab1;
-                        bPrimero = false;
+                        this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
+
+                        Infragistics.Win.UltraWinTabControl.UltraTab ultraTab1;
+
+                        // Primera Pestaña
+                        ultraTab1 = uTabPrincipal.Tabs[querydr2.GetInt32(0).ToString()];
+                        ultraTab1.Enabled = true;
+                        //Recargar el dashboard cuando lo seleccione
+                        cControlTablaPivote ctrlTempPivot;
+                        ctrlTempPivot = (cControlTablaPivote)ultraTab1.TabPage.Controls[0];
+                        ctrlTempPivot.DashboardCargado = false;
+
+                        if (bPrimero)
+                        {
+                            tabxSeleccionar = ultraTab1;
+                            bPrimero = false;
+                        }
+                        this.Cursor = System.Windows.Forms.Cursors.Arrow;
+                    }
+                    querydr2.Close();
+                    pgConnec.Close();
+
+                    // When no channel dashboard is visible, the current tab selection is left as it
+                    // is.
+                    if (tabxSeleccionar != null)
+                    {
+                        uTabPrincipal.SelectedTab = tabxSeleccionar;
                     }
                     this.Cursor = System.Windows.Forms.Cursors.Arrow;
-                }
-                querydr2.Close();
-                pgConnec.Close();
 
-                // When no channel dashboard is visible, the current tab selection is left as it
-                // is.
-                if (tabxSeleccionar != null)
-                {
-                    uTabPrincipal.SelectedTab = tabxSeleccionar;
-                }
-                this.Cursor = System.Windows.Forms.Cursors.Arrow;
-
-                ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Default;
-                ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                    ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Default;
+                    ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                });
             }
         }
 

@@ -708,18 +708,19 @@ namespace AnalisisInformacion
                 dashboards1.EstadisiticasUtilidadesVentasInventarios.Clear();
                 SEDA.Fill(dashboards1.EstadisiticasUtilidadesVentasInventarios);
                 psConnection_trabajo.Close();
-                grdDetalleUtilidadesVentasInventariosAnual.Enabled = true;
-                DatosTabla2Cargados = true;
+                this.Invoke((MethodInvoker)delegate {
+                    grdDetalleUtilidadesVentasInventariosAnual.Enabled = true;
+                    DatosTabla2Cargados = true;
 
-                ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Default;
-                ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
-                #region *** Cargando ***
-                // Enables only the tabs whose dashboards read origen_datos 2, which is the table
-                // just filled.
-                switch (this.Ver_Informacion_Dashboard)
-                {                    
-                    case VerInformacion.Gerente_General:                        
-                        mSQl = @"SELECT 
+                    ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Default;
+                    ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
+                    #region *** Cargando ***
+                    // Enables only the tabs whose dashboards read origen_datos 2, which is the table
+                    // just filled.
+                    switch (this.Ver_Informacion_Dashboard)
+                    {                    
+                        case VerInformacion.Gerente_General:                        
+                            mSQl = @"SELECT 
                                           d.dashboardid,
                                           d.nombre_tab,
                                           d.descripcion,
@@ -731,9 +732,9 @@ namespace AnalisisInformacion
                                        visible and d.mostrar_gerencia_general
                                           order by d.orden_aparicion, d.dashboardid";
                         
-                        break;
-                    case VerInformacion.Gerente_Tienda:
-                        mSQl = @"SELECT 
+                            break;
+                        case VerInformacion.Gerente_Tienda:
+                            mSQl = @"SELECT 
                                           d.dashboardid,
                                           d.nombre_tab,
                                           d.descripcion,
@@ -744,27 +745,28 @@ namespace AnalisisInformacion
                                  where origen_datos = 2 and
                                        visible and d.mostrar_gerentes_tienda
                                           order by d.orden_aparicion, d.dashboardid";                        
-                        break;
-                }
+                            break;
+                    }
 
-                // Reopened because it was closed right after the fill above.
-                psConnection_trabajo.Open();                
-                psComando = new PgSqlCommand(mSQl, psConnection_trabajo);
-                PgSqlDataReader psDatos = psComando.ExecuteReader();
-                while (psDatos.Read())
-                {                                    
-                    this.Cursor = Cursors.WaitCursor;
-                    UltraTab tab_grafica = uTabPrincipal.Tabs[psDatos.GetInt32(0).ToString()];
-                    tab_grafica.Enabled = true;                        
-                    ((cControlTablaPivote)tab_grafica.TabPage.Controls[0]).DashboardCargado = false;
+                    // Reopened because it was closed right after the fill above.
+                    psConnection_trabajo.Open();                
+                    psComando = new PgSqlCommand(mSQl, psConnection_trabajo);
+                    PgSqlDataReader psDatos = psComando.ExecuteReader();
+                    while (psDatos.Read())
+                    {                                    
+                        this.Cursor = Cursors.WaitCursor;
+                        UltraTab tab_grafica = uTabPrincipal.Tabs[psDatos.GetInt32(0).ToString()];
+                        tab_grafica.Enabled = true;                        
+                        ((cControlTablaPivote)tab_grafica.TabPage.Controls[0]).DashboardCargado = false;
+                        this.Cursor = Cursors.Arrow;
+                    }
+                    psDatos.Close();
+                    psConnection_trabajo.Close();
+                    #endregion                
                     this.Cursor = Cursors.Arrow;
-                }
-                psDatos.Close();
-                psConnection_trabajo.Close();
-                #endregion                
-                this.Cursor = Cursors.Arrow;
-                ultraStatusBar1.Panels[0].Style =Infragistics.Win.UltraWinStatusBar.PanelStyle.ProgressBar ;
-                ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                    ultraStatusBar1.Panels[0].Style =Infragistics.Win.UltraWinStatusBar.PanelStyle.ProgressBar ;
+                    ultraStatusBar1.Panels[0].Text = "Exito en la operación.";
+                });
             }
         }               
 
