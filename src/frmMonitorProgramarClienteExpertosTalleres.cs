@@ -379,31 +379,35 @@ namespace AnalisisInformacion
 
 
                 PgSqlDataAdapter pgcommand = new PgSqlDataAdapter(command);
-                // Cleared first so a reload replaces the rows. Without it, Fill would add the new
-                // rows to those from the previous range.
-                dashboards1.dsMonitorTalleresExpertos.Clear();
                 // The SELECT aliases (btrim(...) as sucursal, and so on) keep the column names
                 // equal to the 40 columns declared for the dsMonitorTalleresExpertos band in
                 // InitializeComponent. A renamed or unaliased column would not land in the grid's
                 // band.
-                pgcommand.Fill(dashboards1.dsMonitorTalleresExpertos);
+                var dtDatos = dashboards1.dsMonitorTalleresExpertos.Clone();
+                pgcommand.Fill(dtDatos);
 
                 cnn.Close();
 
-                grdMonitorTallerExpertos.Enabled = true;
-                // Counted after Fill, so the label shows the rows of the range just loaded.
-                lblTotalesRegistros.Text = "Total de Registros: " + this.grdMonitorTallerExpertos.Rows.Count.ToString();
+                this.Invoke((MethodInvoker)delegate {
+                    // Cleared first so a reload replaces the rows. Without it, Merge would add the new
+                    // rows to those from the previous range.
+                    dashboards1.dsMonitorTalleresExpertos.Clear();
+                    dashboards1.dsMonitorTalleresExpertos.Merge(dtDatos);
 
-                DatosTabla1Cargados = true;
+                    grdMonitorTallerExpertos.Enabled = true;
+                    // Counted after Fill, so the label shows the rows of the range just loaded.
+                    lblTotalesRegistros.Text = "Total de Registros: " + this.grdMonitorTallerExpertos.Rows.Count.ToString();
 
-                #endregion
-                #region Crear Tabs
-                this.ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Progress;
-                this.ultraStatusBar1.Panels[0].Text = @"Cargando Dashboards";
+                    DatosTabla1Cargados = true;
 
-                // Only dashboards with origen_datos = 8 are configured by this loop. Its other
-                // filters match CargarTabs, so every id found here has a tab keyed by that id.
-                string strselect = @"SELECT 
+                    #endregion
+                    #region Crear Tabs
+                    this.ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Progress;
+                    this.ultraStatusBar1.Panels[0].Text = @"Cargando Dashboards";
+
+                    // Only dashboards with origen_datos = 8 are configured by this loop. Its other
+                    // filters match CargarTabs, so every id found here has a tab keyed by that id.
+                    string strselect = @"SELECT 
                               d.dashboardid,
                               d.nombre_tab,
                               d.descripcion,
@@ -415,64 +419,64 @@ namespace AnalisisInformacion
                         visible and mostrar_gerentes_programa_lealtad
                   order by d.orden_aparicion, d.dashboardid";
 
-                cnn.Password = psConnection.Password;
-                cnn.Open();
+                    cnn.Password = psConnection.Password;
+                    cnn.Open();
 
-                PgSqlCommand pgselect = new PgSqlCommand(strselect, cnn);
+                    PgSqlCommand pgselect = new PgSqlCommand(strselect, cnn);
 
-                PgSqlDataReader pgdatareader = pgselect.ExecuteReader();
-                bool bFirst = true;
+                    PgSqlDataReader pgdatareader = pgselect.ExecuteReader();
+                    bool bFirst = true;
 
 
-                UltraTab ut = null;
+                    UltraTab ut = null;
 
-                while (pgdatareader.Read())
-                {
-
-                    this.Cursor = Cursors.WaitCursor;
-
-                    UltraTab ut2 = this.uTabPrincipal.Tabs[pgdatareader.GetInt32(0).ToString()];
-
-                    this.ultraStatusBar1.Panels[0].Text = @"Cargando Dashboard " + pgdatareader.GetInt32(0).ToString();
-
-                    // Controls[0] is the dashboard control CargarTabs added; it is the only
-                    // control on that page.
-                    object lDashboard = ut2.TabPage.Controls[0];//Control del dashboard.
-
-                    // One thread per dashboard. The loop does not wait for them, so several
-                    // dashboards configure at once.
-                    Thread tmp = new Thread(new ParameterizedThreadStart(ConfigurarControl));
-                    if (lDashboard.GetType() == typeof(cControlTablaPivote))
+                    while (pgdatareader.Read())
                     {
-                        tmp.Start(((cControlTablaPivote)ut2.TabPage.Controls[0]));
-                    }
-                    else if (lDashboard.GetType() == typeof(cControlTablaPlana))
-                    {
-                        tmp.Start(((cControlTablaPlana)ut2.TabPage.Controls[0]));
-                    }
 
+                        this.Cursor = Cursors.WaitCursor;
+
+                        UltraTab ut2 = this.uTabPrincipal.Tabs[pgdatareader.GetInt32(0).ToString()];
+
+                        this.ultraStatusBar1.Panels[0].Text = @"Cargando Dashboard " + pgdatareader.GetInt32(0).ToString();
+
+                        // Controls[0] is the dashboard control CargarTabs added; it is the only
+                        // control on that page.
+                        object lDashboard = ut2.TabPage.Controls[0];//Control del dashboard.
+
+                        // One thread per dashboard. The loop does not wait for them, so several
+                        // dashboards configure at once.
+                        Thread tmp = new Thread(new ParameterizedThreadStart(ConfigurarControl));
+                        if (lDashboard.GetType() == typeof(cControlTablaPivote))
+                        {
+                            tmp.Start(((cControlTablaPivote)ut2.TabPage.Controls[0]));
+                        }
+                        else if (lDashboard.GetType() == typeof(cControlTablaPlana))
+                        {
+                            tmp.Start(((cControlTablaPlana)ut2.TabPage.Controls[0]));
+                        }
+
+                        this.Cursor = Cursors.Arrow;
+
+                        if (bFirst)
+                        {
+                            ut = ut2;
+
+                            bFirst = false;
+                        }
+
+
+                    }
+                    pgdatareader.Close();
+                    cnn.Close();
+                    #endregion
                     this.Cursor = Cursors.Arrow;
 
-                    if (bFirst)
-                    {
-                        ut = ut2;
 
-                        bFirst = false;
-                    }
-
-
-                }
-                pgdatareader.Close();
-                cnn.Close();
-                #endregion
-                this.Cursor = Cursors.Arrow;
-
-
-                // Set once every thread has been started; the threads may still be configuring
-                // their dashboards.
-                this.ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Marquee;
-                this.ultraStatusBar1.Panels[0].Text = @"Exito en la operación.";
-
+                    // Set once every thread has been started; the threads may still be configuring
+                    // their dashboards.
+                    this.ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Marquee;
+                    this.ultraStatusBar1.Panels[0].Text = @"Exito en la operación.";
+                });
             }
         }
 
