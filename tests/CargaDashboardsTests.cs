@@ -123,7 +123,7 @@ namespace AnalisisInformacion.Tests
             }
         }
 
-        // Issue 5: pestañas de clientes expertos; la vista general lee todas las sucursales
+        // Pestañas de clientes expertos; la vista general lee todas las sucursales
         // (ft_carga_datos_experto) y la de tienda solo la suya (ft_carga_datos_experto_v2).
         [Theory]
         [InlineData(new[] { "Gerente_General" }, "21", 30)]
@@ -145,7 +145,7 @@ namespace AnalisisInformacion.Tests
             }
         }
 
-        // Issue 5: talleres por día (pestaña 70); otro rango vuelve a cargar y a construir el pivote.
+        // Talleres por día (pestaña 70); otro rango vuelve a cargar y a construir el pivote.
         [Fact]
         public void LaPestanaPorDiaCargaElRangoElegidoYSeReconstruyeConOtroRango()
         {

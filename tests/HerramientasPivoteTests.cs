@@ -16,7 +16,7 @@ using static AnalisisInformacion.Tests.Pantallas;
 namespace AnalisisInformacion.Tests
 {
     /// <summary>
-    /// Issue 4: las herramientas del pivote (filtros, columnas y filas, regenerar, orden y Top N,
+    /// Las herramientas del pivote (filtros, columnas y filas, regenerar, orden y Top N,
     /// moneda, gráfico, exportar a Excel) sobre el dashboard 117 (Devoluciones por Motivo:
     /// filtro sucursal, columna anio, fila motivo, valor subtotal) de la vista Devoluciones.
     /// </summary>
