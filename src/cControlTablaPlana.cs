@@ -1805,42 +1805,6 @@ namespace AnalisisInformacion
             Cursor = Cursors.Arrow;
         }
 
-        //Obtiene la sumatoria de la columna
-        private object ObtenerSumatoria(DataTable SourceData, string pColumnaValor, string pFilaValor)
-        {
-            int Suma = 0;
-
-            //obtengo el campo de las columnas 
-            string CampoColumna = grdColumnas.Rows[0].Cells["campo"].Value.ToString();
-
-            //obtengo el campo de las filas 
-            string CampoFila = grdFilas.Rows[0].Cells["campo"].Value.ToString();
-
-            //Obtengo el campo de los Valores****
-            string CampoValor = grdValores.Rows[0].Cells["campo"].Value.ToString();
-
-            foreach (DataRow rowColumnas in SourceData.Rows)
-            {
-                if (rowColumnas[CampoColumna].ToString() == pColumnaValor && rowColumnas[CampoFila].ToString() == pFilaValor)
-                {
-                    Suma = Suma + Convert.ToInt32(rowColumnas[CampoValor]);
-                }
-            }
-
-            if (cmbMoneda.Value != null)
-            {
-                if (cmbMoneda.Value.ToString() == "Lempiras")
-                {
-                    return Suma;
-                }
-
-                int Resultado = Convert.ToInt32(Convert.ToDecimal(Suma) / Convert.ToDecimal(txtCambio.Value));
-                return Resultado;
-            }
-
-            return 0;
-        }
-
         private string ConstruirWhere()
         {
             string Where = "";
