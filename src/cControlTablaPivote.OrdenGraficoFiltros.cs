@@ -109,7 +109,7 @@ namespace AnalisisInformacion
 
 
                 }
-                else
+                else if (seleccion.Count == 1)
                 {
                     Object[] val = { seleccion[seleccion.Count - 1], 0 };
                     TotalColumnasAño.Add(val);

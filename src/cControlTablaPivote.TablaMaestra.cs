@@ -873,6 +873,8 @@ namespace AnalisisInformacion
             else if (Convert.ToDecimal(fila.Cells["comparacion"].Value) < 0)
               fila.Cells["comparacion"].Appearance.Image = ArrowDown.Image;
 
+            if (ultraGrid2.DisplayLayout.Bands[0].Columns.IndexOf("acumulado") < 0)
+              continue;
             if (Convert.ToDecimal(fila.Cells["acumulado"].Value) > 0)
               fila.Cells["acumulado"].Appearance.Image = ArrowUp.Image;
             else if (Convert.ToDecimal(fila.Cells["acumulado"].Value) < 0)

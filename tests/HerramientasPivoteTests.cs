@@ -157,6 +157,23 @@ namespace AnalisisInformacion.Tests
             }
         }
 
+        // Con la comparación y sin el acumulado, cada fila da el cambio del penúltimo año al último;
+        // sin ningún año elegido el pivote se construye igual y vuelve a mostrarse.
+        [Fact]
+        public void LaComparacionSinAcumuladoDaElCambioDeCadaFilaYSinAniosNoFalla()
+        {
+            using (var wBase = new BaseDatosPrueba())
+            using (var wErrores = new Errores())
+            using (var wFormulario = Abrir(wBase, Filas + "UPDATE analisis_informacion.dashboards SET mostrar_columna_porcentaje_comparacion = true WHERE dashboardid = 117;", true, "Devoluciones"))
+            {
+                var wPivote = Pivote(wFormulario, "117");
+                Assert.Equal(new[] { 100, -57, -95 }, Tabla(wPivote, "Comparacion").Values.Select(v => v[0]));
+                Elegir(wPivote, "grdColumnas", "anio");
+                Regenerar(wPivote);
+                Assert.True(Resumen(wPivote).Visible);
+            }
+        }
+
         [Fact]
         public void LasColumnasYFilasElegidasSonLasQueMuestraElPivote()
         {
