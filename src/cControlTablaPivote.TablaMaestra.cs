@@ -48,7 +48,7 @@ namespace AnalisisInformacion
 
         // Grid events stay off while the summary is rebuilt, so that changing cells and columns
         // below does not fire handlers halfway through. They are switched back on near the end of
-        // the try block.
+        // the try block, or in the catch block when the build fails.
         ultraGrid1.EventManager.AllEventsEnabled = false;
         ultraGrid2.EventManager.AllEventsEnabled = false;
 
@@ -921,8 +921,17 @@ namespace AnalisisInformacion
         }
       catch (System.Exception err)
         {
-        // Errors are only reported as a message through ReportarError and are not rethrown to the
+        // The grids, their events and the cursor are given back as after a finished build, then
+        // the error is only reported as a message through ReportarError and not rethrown to the
         // caller.
+        grdFiltros.EventManager.AllEventsEnabled = true;
+        grdColumnas.EventManager.AllEventsEnabled = true;
+        grdFilas.EventManager.AllEventsEnabled = true;
+        ultraGrid1.EventManager.AllEventsEnabled = true;
+        ultraGrid2.EventManager.AllEventsEnabled = true;
+        ultraGrid2.Enabled = ultraGrid1.Enabled = true;
+        ultraGrid2.Visible = ultraGrid1.Visible = true;
+        Cursor = System.Windows.Forms.Cursors.Arrow;
         if (this.ReportarError != null)
           ReportarError(err.Message, new EventArgs());
         }
