@@ -361,9 +361,9 @@ namespace AnalisisInformacion
                 }
                 try
                 {
-                    // The text is always built as dd/MM/yyyy, so ParseExact matches it for any
-                    // current culture.
-                    DateTime fecha_validar = DateTime.ParseExact(dia + "/" + mes + "/" + Anio_actual, "dd/MM/yyyy", CultureInfo.CurrentCulture);
+                    // The text is always built as dd/MM/yyyy, and the invariant culture reads "/"
+                    // as a slash, so ParseExact matches it whatever the current culture.
+                    DateTime fecha_validar = DateTime.ParseExact(dia + "/" + mes + "/" + Anio_actual, "dd/MM/yyyy", CultureInfo.InvariantCulture);
                     if (fecha_validar.DayOfWeek == DayOfWeek.Sunday)
                     {
                         total++;

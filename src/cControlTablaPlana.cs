@@ -1699,7 +1699,7 @@ namespace AnalisisInformacion
                 try
                 {
                     if (DateTime.ParseExact(dia + "/" + mes + "/" + Anio_actual, "dd/MM/yyyy",
-                        CultureInfo.CurrentCulture).DayOfWeek == DayOfWeek.Sunday)
+                        CultureInfo.InvariantCulture).DayOfWeek == DayOfWeek.Sunday)
                     {
                         Dias_domingo++;
                     }
