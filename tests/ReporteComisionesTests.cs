@@ -182,6 +182,10 @@ namespace AnalisisInformacion.Tests
                 Assert.Equal(new[] { "FRENOS", "LLANTAS" }, Nombres(Campo<dsReporteComisiones>(wFormulario, "dsReporteComisiones1").dtGrupo, "grupo"));
                 Llamar(wFormulario, "cmdCargarDatos_Click");
                 Assert.Contains(Reporte(wFormulario), s => s.StartsWith("ANA LOPEZ 700 35"));
+                // De anteayer a hoy entran también las ventas de ayer, el día de en medio.
+                Campo<DateEdit>(wFormulario, "dateHasta").EditValue = DateTime.Today;
+                Llamar(wFormulario, "cmdCargarDatos_Click");
+                Assert.Contains(Reporte(wFormulario), s => s.StartsWith("ANA LOPEZ 3400 140"));
             }
         }
 

@@ -171,11 +171,11 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
                 @" SELECT DISTINCT x.sucursal
                             FROM analisis_informacion.estadisticas_ventas_mensuales_semanales_diarias_gerentes_tienda x JOIN
 						         public.localidades loc on x.sucursal = loc.sucursal
-                            WHERE ( fecha = :fecha_desde or fecha = :fecha_hasta ) AND
+                            WHERE ( fecha >= :fecha_desde and fecha <= :fecha_hasta ) AND
 							        loc.activa
                             ORDER BY x.sucursal", Pro_Conexion);
-            // The SELECT above matches rows whose fecha equals either date exactly; days between
-            // the two dates are not read. This rule is repeated in every query of this form. Only
+            // The SELECT above matches rows whose fecha lies from the first date to the second,
+            // both included. This rule is repeated in every query of this form. Only
             // branches marked active in localidades are offered.
             this.AgregarParametrosFecha(v_comando_consulta);
             // Any failure is swallowed and leaves the list empty or partly filled.
@@ -220,7 +220,7 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
             PgSqlCommand v_comando_consulta = new PgSqlCommand(
                 @"SELECT DISTINCT x.grupo           
                            FROM  analisis_informacion.estadisticas_ventas_mensuales_semanales_diarias_gerentes_tienda x   
-                           WHERE ( fecha = :fecha_desde or fecha = :fecha_hasta )	                              
+                           WHERE ( fecha >= :fecha_desde and fecha <= :fecha_hasta )	                              
                            ORDER BY x.grupo", Pro_Conexion);
             // There is no join to localidades here, so groups from inactive branches are listed
             // too.
@@ -260,7 +260,7 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
             PgSqlCommand v_comando_consulta = new PgSqlCommand(
                 @"SELECT DISTINCT x.canal_venta
                            FROM analisis_informacion.estadisticas_ventas_mensuales_semanales_diarias_gerentes_tienda x                             
-                           WHERE  ( fecha = :fecha_desde or fecha = :fecha_hasta )
+                           WHERE  ( fecha >= :fecha_desde and fecha <= :fecha_hasta )
 	AND 
 			x.canal_venta IS NOT NULL                           
                             ORDER BY x.canal_venta", Pro_Conexion);
@@ -361,7 +361,7 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
                                                                                     )AS mecanico
                                                                     FROM analisis_informacion.estadisticas_ventas_mensuales_semanales_diarias_gerentes_tienda est LEFT JOIN
 	                                                                     public.vendedores ven ON ven.codigovendedor = btrim(est.codigovendedor) 							
-                                                                    WHERE (est.fecha = :fecha_desde OR est.fecha = :fecha_hasta) AND " + this.CargarWhereGeneral(v_comando_consultaSql) + @"  
+                                                                    WHERE (est.fecha >= :fecha_desde AND est.fecha <= :fecha_hasta) AND " + this.CargarWhereGeneral(v_comando_consultaSql) + @"  
                                                                     GROUP BY est.codigovendedor,
 	                                                                         est.numerodocumento,
                                                                              est.cliente_experto_id
@@ -433,7 +433,7 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
                                                                 est.cliente_experto_id
                                                 FROM analisis_informacion.estadisticas_ventas_mensuales_semanales_diarias_gerentes_tienda est LEFT JOIN
 	                                                public.vendedores ven ON ven.codigovendedor = btrim(est.codigovendedor) 							
-                                                WHERE (est.fecha = :fecha_desde OR est.fecha = :fecha_hasta) AND " + this.CargarWhereGeneral(v_comando_consultaSql) + @" 
+                                                WHERE (est.fecha >= :fecha_desde AND est.fecha <= :fecha_hasta) AND " + this.CargarWhereGeneral(v_comando_consultaSql) + @" 
                                                 GROUP BY est.cliente_experto_id,
 	                                                        est.numerodocumento,
                                                             ven.nombre
@@ -537,7 +537,7 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
                                                                                         )AS mecanico
                                                                         FROM analisis_informacion.estadisticas_ventas_mensuales_semanales_diarias_gerentes_tienda est LEFT JOIN
 	                                                                         public.vendedores ven ON ven.codigovendedor = btrim(est.codigovendedor) 							
-                                                                        WHERE (est.fecha = :fecha_desde OR est.fecha = :fecha_hasta) AND " + this.CargarWhereGeneral(v_comando_consultaSql) + @"  
+                                                                        WHERE (est.fecha >= :fecha_desde AND est.fecha <= :fecha_hasta) AND " + this.CargarWhereGeneral(v_comando_consultaSql) + @"  
                                                                         GROUP BY est.codigovendedor,
 	                                                                             est.numerodocumento,
                                                                                  est.cliente_experto_id
@@ -588,7 +588,7 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
                                                                 est.cliente_experto_id
                                                 FROM analisis_informacion.estadisticas_ventas_mensuales_semanales_diarias_gerentes_tienda est LEFT JOIN
 	                                                public.vendedores ven ON ven.codigovendedor = btrim(est.codigovendedor) 							
-                                                WHERE (est.fecha = :fecha_desde OR est.fecha = :fecha_hasta) AND " + this.CargarWhereGeneral(v_comando_consultaSql) + @" 
+                                                WHERE (est.fecha >= :fecha_desde AND est.fecha <= :fecha_hasta) AND " + this.CargarWhereGeneral(v_comando_consultaSql) + @" 
                                                 GROUP BY est.cliente_experto_id,
 	                                                        est.numerodocumento,
                                                             ven.nombre
@@ -666,7 +666,7 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
                                             )AS nombremecanico
                            FROM analisis_informacion.estadisticas_ventas_mensuales_semanales_diarias_gerentes_tienda est LEFT JOIN
 	                            public.vendedores ven ON ven.codigovendedor = btrim(est.codigovendedor) 							
-                           WHERE (est.fecha = :fecha_desde OR est.fecha = :fecha_hasta) AND	
+                           WHERE (est.fecha >= :fecha_desde AND est.fecha <= :fecha_hasta) AND	
 	                             est.cliente_experto_id IS NOT NULL AND " + this.CargarWhereGeneral(v_comando_consulta);
             try
             {
@@ -1142,7 +1142,7 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
                                                                                     )AS mecanico
                                                                     FROM analisis_informacion.estadisticas_ventas_mensuales_semanales_diarias_gerentes_tienda est LEFT JOIN
 	                                                                     public.vendedores ven ON ven.codigovendedor = btrim(est.codigovendedor) 							
-                                                                    WHERE (est.fecha = :fecha_desde OR est.fecha = :fecha_hasta) AND " + this.CargarWhereGeneral(v_comando_consultaSql) + @"  
+                                                                    WHERE (est.fecha >= :fecha_desde AND est.fecha <= :fecha_hasta) AND " + this.CargarWhereGeneral(v_comando_consultaSql) + @"  
                                                                     GROUP BY est.codigovendedor,
 	                                                                         est.numerodocumento,
                                                                              est.cliente_experto_id
@@ -1182,7 +1182,7 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
                                                                                 est.cliente_experto_id
                                                                 FROM analisis_informacion.estadisticas_ventas_mensuales_semanales_diarias_gerentes_tienda est LEFT JOIN
 	                                                                    public.vendedores ven ON ven.codigovendedor = btrim(est.codigovendedor) 							
-                                                                WHERE (est.fecha = :fecha_desde OR est.fecha = :fecha_hasta) AND " + this.CargarWhereGeneral(v_comando_consultaSql) + @" 
+                                                                WHERE (est.fecha >= :fecha_desde AND est.fecha <= :fecha_hasta) AND " + this.CargarWhereGeneral(v_comando_consultaSql) + @" 
                                                                 GROUP BY est.cliente_experto_id,
 	                                                                        est.numerodocumento,
                                                                             ven.nombre
