@@ -252,7 +252,10 @@ namespace AnalisisInformacion.Tests
                     Campo<UltraCheckEditor>(wFormulario, "chkSucursal").Checked = false;
                     Assert.Equal("SELECCIONE SUCURSAL", Campo<TextEdit>(wFormulario, "txtSucursales").Text);
                     Campo<UltraCheckEditor>(wFormulario, "chkSucursal").Checked = true;
+                    // Sin ningún canal marcado no se filtra por canal.
                     Campo<UltraCheckEditor>(wFormulario, "chkCanales").Checked = false;
+                    Cargar(wFormulario, "ultraTabPageControl1");
+                    Assert.Equal(new object[] { "03", 0m, 300m }, Fila(wDatos, 2, "fecha", "venta_diaria_anio1", "venta_diaria_anio2"));
                     Campo<UltraCheckEditor>(wFormulario, "chkCanales").Checked = true;
                     var wVendedor = Campo<GridLookUpEdit>(wFormulario, "glVendedor");
                     wVendedor.EditValue = "V2";

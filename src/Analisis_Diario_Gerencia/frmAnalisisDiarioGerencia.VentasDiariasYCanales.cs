@@ -177,7 +177,7 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
                 return " ( " + where + " ) ";
             }
 
-            return " ";
+            return " true "; // no channel filter: the WHERE still needs a condition after the last "and"
         }
 
 
