@@ -591,12 +591,13 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
                 PgSqlDataAdapter psDataAdapter = new PgSqlDataAdapter(psCommand);
                 psDataAdapter.Fill(dsDatos1.dtDias);
 
-                // The command is disposed only when the fill succeeds. Errors are swallowed, so a
-                // failed load leaves both tables empty without any message.
+                // The command is disposed only when the fill succeeds. A failed load leaves both
+                // tables empty and shows the error.
                 psCommand.Dispose();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                CajaDialogo.Error(ex.Message);
             }
 
         }
@@ -653,8 +654,9 @@ namespace AnalisisInformacion.Analisis_Diario_Gerencia
                 psDataAdapter.Fill(dsDatos1.dtSucursales_Dias);
                 psCommand.Dispose();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                CajaDialogo.Error(ex.Message);
             }
         }
 
