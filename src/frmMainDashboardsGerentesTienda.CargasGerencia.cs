@@ -112,13 +112,15 @@ namespace AnalisisInformacion
                     localCommand.CommandText = lcSqlStatement;
 
                     PgSqlDataAdapter localAdapter = new PgSqlDataAdapter(localCommand);
-                    dashboards1.EstadisticasClientesExpertos.Clear();
-                    localAdapter.Fill(dashboards1.EstadisticasClientesExpertos);
+                    var dtDatos = dashboards1.EstadisticasClientesExpertos.Clone();
+                    localAdapter.Fill(dtDatos);
 
                     // Tabs 21, 22 and 23 are the dashboards that take dates. If one of them is
                     // active and not yet built, its pivot control is hidden and ConfigurarControl
                     // is run on a separate thread, with the control passed as the argument.
                     this.Invoke((MethodInvoker)delegate {
+                        dashboards1.EstadisticasClientesExpertos.Clear();
+                        dashboards1.EstadisticasClientesExpertos.Merge(dtDatos);
                         if ((uTabPrincipal.ActiveTab.Key == "22") || (uTabPrincipal.ActiveTab.Key == "23") || (uTabPrincipal.ActiveTab.Key == "21"))
                         {
                             Control cDasboard = uTabPrincipal.ActiveTab.TabPage.Controls[0];
@@ -241,11 +243,13 @@ namespace AnalisisInformacion
                 localCommand.CommandText = lcSqlStatement;
 
                 PgSqlDataAdapter localAdapter = new PgSqlDataAdapter(localCommand);
-                dashboards1.ventas_productos_marcados_para_inhabilitar.Clear();
-                localAdapter.Fill(dashboards1.ventas_productos_marcados_para_inhabilitar);
+                var dtDatos = dashboards1.ventas_productos_marcados_para_inhabilitar.Clone();
+                localAdapter.Fill(dtDatos);
 
                 localConnection.Close();
                 this.Invoke((MethodInvoker)delegate {
+                    dashboards1.ventas_productos_marcados_para_inhabilitar.Clear();
+                    dashboards1.ventas_productos_marcados_para_inhabilitar.Merge(dtDatos);
                     grdSeguimientoProductoMarcadosParaInhabilitar.Enabled = true;
                     DatosTabla2Cargados = true;
 
@@ -408,11 +412,13 @@ namespace AnalisisInformacion
 
                 localCommand.CommandText = lcSqlStatement;
                 PgSqlDataAdapter localAdapter = new PgSqlDataAdapter(localCommand);
-                dashboards1.EstadisticasVentasMesSemanaDiaSegmetadoTaller.Clear();
-                localAdapter.Fill(dashboards1.EstadisticasVentasMesSemanaDiaSegmetadoTaller);
+                var dtDatos = dashboards1.EstadisticasVentasMesSemanaDiaSegmetadoTaller.Clone();
+                localAdapter.Fill(dtDatos);
 
                 localConnection.Close();
                 this.Invoke((MethodInvoker)delegate {
+                    dashboards1.EstadisticasVentasMesSemanaDiaSegmetadoTaller.Clear();
+                    dashboards1.EstadisticasVentasMesSemanaDiaSegmetadoTaller.Merge(dtDatos);
                     grdVentasUtilidadesSegmendatasSemanaMesDia.Enabled = true;
                     DatosTabla2Cargados = true;
                     ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.ProgressBar;
@@ -673,11 +679,13 @@ namespace AnalisisInformacion
                 localCommand.CommandText = lcSqlStatement;
 
                 PgSqlDataAdapter localAdapter = new PgSqlDataAdapter(localCommand);
-                dashboards1.Estadisticas_Televentas.Clear();
-                localAdapter.Fill(dashboards1.Estadisticas_Televentas);
+                var dtDatos = dashboards1.Estadisticas_Televentas.Clone();
+                localAdapter.Fill(dtDatos);
 
                 localConnection.Close();
                 this.Invoke((MethodInvoker)delegate {
+                    dashboards1.Estadisticas_Televentas.Clear();
+                    dashboards1.Estadisticas_Televentas.Merge(dtDatos);
                     grdTeleventas.Enabled = true;
                     DatosTabla2Cargados = true;
                     ultraStatusBar1.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.ProgressBar;

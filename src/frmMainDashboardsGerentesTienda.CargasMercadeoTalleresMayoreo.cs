@@ -112,12 +112,14 @@ namespace AnalisisInformacion
                 myCommand.Parameters.Add("anio_hasta", PgSqlType.Integer).Value = frmOrigenDatos.txtAnioHasta.Value;
 
                 PgSqlDataAdapter DAdaptador = new PgSqlDataAdapter(myCommand);
-                // The table is cleared before Fill so rows from an earlier year or month range are
-                // replaced rather than added to.
-                dashboards1.ventas_totales_por_mes_por_tipo_de_cliente.Clear();
-                DAdaptador.Fill(dashboards1.ventas_totales_por_mes_por_tipo_de_cliente);
+                // The table is cleared before the merge so rows from an earlier year or month range
+                // are replaced rather than added to.
+                var dtDatos = dashboards1.ventas_totales_por_mes_por_tipo_de_cliente.Clone();
+                DAdaptador.Fill(dtDatos);
                 myConnection.Close();
                 this.Invoke((MethodInvoker)delegate {
+                    dashboards1.ventas_totales_por_mes_por_tipo_de_cliente.Clear();
+                    dashboards1.ventas_totales_por_mes_por_tipo_de_cliente.Merge(dtDatos);
                     grTotalMesPorTipoCliente.Enabled = true;
                     DatosTablaTotalXMesXTipoClienteCargados = true;
                     // The status panel becomes a progress bar while the tabs are being enabled, and at
@@ -239,11 +241,14 @@ namespace AnalisisInformacion
                 myCommand.Parameters.Add("anio_hasta", PgSqlType.Integer).Value = frmOrigenDatos.txtAnioHasta.Value;
 
                 PgSqlDataAdapter DAdaptador = new PgSqlDataAdapter(myCommand);
-                // Cleared first so a new range replaces the credit rows instead of adding to them.
-                dashboards1.ventas_totales_credito.Clear();
-                DAdaptador.Fill(dashboards1.ventas_totales_credito);
+                // Cleared before the merge so a new range replaces the credit rows instead of adding
+                // to them.
+                var dtDatos = dashboards1.ventas_totales_credito.Clone();
+                DAdaptador.Fill(dtDatos);
                 myConnection.Close();
                 this.Invoke((MethodInvoker)delegate {
+                    dashboards1.ventas_totales_credito.Clear();
+                    dashboards1.ventas_totales_credito.Merge(dtDatos);
                     grTotalesVentasALCredito.Enabled = true;
                     DatosTotalVentasAlCredito = true;
                     ultraStatusBar1.Panels[0].Style = PanelStyle.ProgressBar;
@@ -343,13 +348,15 @@ namespace AnalisisInformacion
                 myCommand.Parameters.Add("anio_hasta", PgSqlType.Integer).Value = frmOrigenDatos.txtAnioHasta.Value;
 
                 PgSqlDataAdapter DAdaptador = new PgSqlDataAdapter(myCommand);
-                // Cleared before Fill so the table holds only rows for the current year and month
-                // range.
-                dashboards1.dashboard_ventas_vs_cotizado.Clear();
+                // Cleared before the merge so the table holds only rows for the current year and
+                // month range.
+                var dtDatos = dashboards1.dashboard_ventas_vs_cotizado.Clone();
                 // The UI updates below are marshalled to the form's thread once Fill completes.
-                DAdaptador.Fill(dashboards1.dashboard_ventas_vs_cotizado);                  
+                DAdaptador.Fill(dtDatos);                  
                 myConnection.Close();
                 this.Invoke((MethodInvoker)delegate {
+                    dashboards1.dashboard_ventas_vs_cotizado.Clear();
+                    dashboards1.dashboard_ventas_vs_cotizado.Merge(dtDatos);
                     grFacturadoVsCotizado.Enabled = true;              
                     ultraStatusBar1.Panels[0].Style = PanelStyle.ProgressBar;
                     ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
@@ -468,11 +475,13 @@ namespace AnalisisInformacion
                 myCommand.Parameters.Add("anio_hasta", PgSqlType.Integer).Value = frmOrigenDatos.txtAnioHasta.Value;
 
                 PgSqlDataAdapter DAdaptador = new PgSqlDataAdapter(myCommand);
-                // Cleared before Fill so the workshop rows reflect only the current range.
-                dashboards1.DatosTalleresGALNELIN.Clear();
-                DAdaptador.Fill(dashboards1.DatosTalleresGALNELIN);
+                // Cleared before the merge so the workshop rows reflect only the current range.
+                var dtDatos = dashboards1.DatosTalleresGALNELIN.Clone();
+                DAdaptador.Fill(dtDatos);
                 myConnection.Close();
                 this.Invoke((MethodInvoker)delegate {
+                    dashboards1.DatosTalleresGALNELIN.Clear();
+                    dashboards1.DatosTalleresGALNELIN.Merge(dtDatos);
                     grFacturadoVsCotizado.Enabled = true;
                     ultraStatusBar1.Panels[0].Style = PanelStyle.ProgressBar;
                     ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
@@ -582,11 +591,14 @@ namespace AnalisisInformacion
                 myCommand.Parameters.Add("anio_hasta", PgSqlType.Integer).Value = frmOrigenDatos.txtAnioHasta.Value;
 
                 PgSqlDataAdapter DAdaptador = new PgSqlDataAdapter(myCommand);
-                // Cleared first so rows from a range loaded earlier do not stay in the table.
-                dashboards1.ventas_mayoreo.Clear();
-                DAdaptador.Fill(dashboards1.ventas_mayoreo);
+                // Cleared before the merge so rows from a range loaded earlier do not stay in the
+                // table.
+                var dtDatos = dashboards1.ventas_mayoreo.Clone();
+                DAdaptador.Fill(dtDatos);
                 myConnection.Close();
                 this.Invoke((MethodInvoker)delegate {
+                    dashboards1.ventas_mayoreo.Clear();
+                    dashboards1.ventas_mayoreo.Merge(dtDatos);
                     grMayoreo.Enabled = true;             
                     ultraStatusBar1.Panels[0].Style = PanelStyle.ProgressBar;
                     ultraStatusBar1.Panels[0].Text = "Cargando Dashboards";
@@ -706,11 +718,13 @@ namespace AnalisisInformacion
                 myCommand.Parameters.Add("anio_hasta", PgSqlType.Integer).Value = frmOrigenDatos.txtAnioHasta.Value;
 
                 PgSqlDataAdapter DAdaptador = new PgSqlDataAdapter(myCommand);
-                // Cleared before Fill so the quotation rows match only the current range.
-                dashboards1.DatosTalleresGALNELINCotizado.Clear();
-                DAdaptador.Fill(dashboards1.DatosTalleresGALNELINCotizado);
+                // Cleared before the merge so the quotation rows match only the current range.
+                var dtDatos = dashboards1.DatosTalleresGALNELINCotizado.Clone();
+                DAdaptador.Fill(dtDatos);
                 myConnection.Close();
                 this.Invoke((MethodInvoker)delegate {
+                    dashboards1.DatosTalleresGALNELINCotizado.Clear();
+                    dashboards1.DatosTalleresGALNELINCotizado.Merge(dtDatos);
                     grMayoreo.Enabled = true;
                     grTalleresCotizado.Enabled = true;
                     ultraStatusBar1.Panels[0].Style = PanelStyle.ProgressBar;

@@ -102,16 +102,18 @@ namespace AnalisisInformacion
 
                 PgSqlDataAdapter pgAdap = new PgSqlDataAdapter(pgComm);
 
-                // The table is cleared before filling, so a reload for a new range does not keep
+                // The table is cleared before the merge, so a reload for a new range does not keep
                 // rows from the previous one.
-                dashboards1.DatosTalleresGALNELIN_por_dia.Clear();
-                pgAdap.Fill(dashboards1.DatosTalleresGALNELIN_por_dia);
+                var dtDatos = dashboards1.DatosTalleresGALNELIN_por_dia.Clone();
+                pgAdap.Fill(dtDatos);
 
                 // The connection is closed after the fill and opened again below for the dashboard
                 // list, so both queries use the same connection object one after the other.
                 pgConnec.Close();
 
                 this.Invoke((MethodInvoker)delegate {
+                    dashboards1.DatosTalleresGALNELIN_por_dia.Clear();
+                    dashboards1.DatosTalleresGALNELIN_por_dia.Merge(dtDatos);
                     //Cuando la tabla se termina de cargar se habilitan las tabs
                     grTalleresGalnelinPorDia.Enabled = true;
 
@@ -210,14 +212,16 @@ namespace AnalisisInformacion
                 pgComm.Parameters.Add("anio_hasta", PgSqlType.Int).Value = frmOrigenDatos.txtAnioHasta.Value;
                 PgSqlDataAdapter pgAdap = new PgSqlDataAdapter(pgComm);
 
-                // The table is cleared first, so each run holds only the rows of the current year
-                // range.
-                dashboards1.ventas_totales_por_mes_por_tipo_de_cliente_resumido.Clear();
-                pgAdap.Fill(dashboards1.ventas_totales_por_mes_por_tipo_de_cliente_resumido);
+                // The table is cleared before the merge, so each run holds only the rows of the
+                // current year range.
+                var dtDatos = dashboards1.ventas_totales_por_mes_por_tipo_de_cliente_resumido.Clone();
+                pgAdap.Fill(dtDatos);
 
                 pgConnec.Close();
 
                 this.Invoke((MethodInvoker)delegate {
+                    dashboards1.ventas_totales_por_mes_por_tipo_de_cliente_resumido.Clear();
+                    dashboards1.ventas_totales_por_mes_por_tipo_de_cliente_resumido.Merge(dtDatos);
                     //Cuando la tabla se termina de cargar se habilitan las tabs
                     grTotalMesPorTipoClienteResumido.Enabled = true;
                     // This is set only after the table is filled and the grid enabled. Code reading it
@@ -351,13 +355,16 @@ namespace AnalisisInformacion
                 pgComm.CommandText = sSql;
                 PgSqlDataAdapter pgAdap = new PgSqlDataAdapter(pgComm);
 
-                // The table is cleared first, so returns from a previous range do not remain.
-                dashboards1.Devoluciones.Clear();
-                pgAdap.Fill(dashboards1.Devoluciones);
+                // The table is cleared before the merge, so returns from a previous range do not
+                // remain.
+                var dtDatos = dashboards1.Devoluciones.Clone();
+                pgAdap.Fill(dtDatos);
 
                 pgConnec.Close();
 
                 this.Invoke((MethodInvoker)delegate {
+                    dashboards1.Devoluciones.Clear();
+                    dashboards1.Devoluciones.Merge(dtDatos);
                     //Cuando la tabla se termina de cargar se habilitan las tabs
                     grdDevoluciones.Enabled = true;
                     DatosTabla2Cargados = true;
@@ -485,14 +492,16 @@ namespace AnalisisInformacion
                 pgComm.CommandText = sSql;
                 PgSqlDataAdapter pgAdap = new PgSqlDataAdapter(pgComm);
 
-                // The table is cleared before the fill, so a new year range replaces the rows
+                // The table is cleared before the merge, so a new year range replaces the rows
                 // instead of adding to them.
-                dashboards1.EstadisticasVentasMesSemanaDiaSegmetadoTaller.Clear();
-                pgAdap.Fill(dashboards1.EstadisticasVentasMesSemanaDiaSegmetadoTaller);
+                var dtDatos = dashboards1.EstadisticasVentasMesSemanaDiaSegmetadoTaller.Clone();
+                pgAdap.Fill(dtDatos);
 
                 pgConnec.Close();
 
                 this.Invoke((MethodInvoker)delegate {
+                    dashboards1.EstadisticasVentasMesSemanaDiaSegmetadoTaller.Clear();
+                    dashboards1.EstadisticasVentasMesSemanaDiaSegmetadoTaller.Merge(dtDatos);
                     //Cuando la tabla se termina de cargar se habilitan las tabs
                     grdVentasUtilidadesSegmendatasSemanaMesDia.Enabled = true;
                     DatosTabla2Cargados = true;

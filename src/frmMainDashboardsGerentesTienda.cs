@@ -90,8 +90,8 @@ namespace AnalisisInformacion
         public frmMainDashboardsGerentesTienda(PgSqlConnection pConnection, string pSucursal)
         {
             InitializeComponent();
-            // Turning off cross-thread checks lets the background workers below write to grids,
-            // labels and the status bar directly from worker threads.
+            // Cross-thread checks are turned off, but the background workers below fill a copy of
+            // their table and hand it, the grids, labels and status bar to the form's thread.
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             
             psConnection = pConnection;
@@ -703,12 +703,14 @@ namespace AnalisisInformacion
                 }
                 psComando.CommandText = mSQl;
                 PgSqlDataAdapter SEDA = new PgSqlDataAdapter(psComando);
-                // The table is cleared before filling so a reload replaces rows instead of adding
+                // The table is cleared before the merge so a reload replaces rows instead of adding
                 // to them.
-                dashboards1.EstadisiticasUtilidadesVentasInventarios.Clear();
-                SEDA.Fill(dashboards1.EstadisiticasUtilidadesVentasInventarios);
+                var dtDatos = dashboards1.EstadisiticasUtilidadesVentasInventarios.Clone();
+                SEDA.Fill(dtDatos);
                 psConnection_trabajo.Close();
                 this.Invoke((MethodInvoker)delegate {
+                    dashboards1.EstadisiticasUtilidadesVentasInventarios.Clear();
+                    dashboards1.EstadisiticasUtilidadesVentasInventarios.Merge(dtDatos);
                     grdDetalleUtilidadesVentasInventariosAnual.Enabled = true;
                     DatosTabla2Cargados = true;
 
